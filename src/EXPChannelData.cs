@@ -1,5 +1,4 @@
 using System;
-using YCE12Specific;
 
 namespace TALDATIA {
     /// <summary>

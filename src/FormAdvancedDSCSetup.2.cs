@@ -25,7 +25,7 @@ namespace TALDATIA
 
             // Every value on this page is read from and written to this DataManager, so the page
             // holds no copy of its own besides what the combo boxes show.
-            DataManager DM = GALVORIO12Utility.GetDataManager();
+            DataManager DM = YCE12Utility.GetDataManager();
 
             //ALL SHIPS CALL TO DISTRESS Enable
             bool AllShipCallDistressEnable = (bool)DM.GetData(DataManager.DataManagerID.ALLShipCallDistressEnable);
@@ -35,7 +35,7 @@ namespace TALDATIA
             // true gives 1, then "1", then the name of the member whose value is 1, and that name
             // is the item selected. The (bool) cast throws if GetData returns anything but a boxed
             // bool.
-            GALVORIO12Utility.ALLShipsCallDistressEnable ALL_Shipe_calldistress_Enable = (GALVORIO12Utility.ALLShipsCallDistressEnable)Enum.Parse(typeof(GALVORIO12Utility.ALLShipsCallDistressEnable), Convert.ToInt32(AllShipCallDistressEnable).ToString());
+            YCE12Utility.ALLShipsCallDistressEnable ALL_Shipe_calldistress_Enable = (YCE12Utility.ALLShipsCallDistressEnable)Enum.Parse(typeof(YCE12Utility.ALLShipsCallDistressEnable), Convert.ToInt32(AllShipCallDistressEnable).ToString());
             // The combo box items are expected to be the enum member names themselves, because the
             // handlers parse SelectedItem back by name. Renaming an enum member or an item on only
             // one side breaks the round trip.
@@ -44,42 +44,42 @@ namespace TALDATIA
             bool AllShipCallDistressPower = (bool)DM.GetData(DataManager.DataManagerID.ALLShipCallDistressPower);
             // Same bool to 0/1 to enum name conversion as the Distress Enable row. Power is stored
             // as a bool too, so the enum must have members valued 0 and 1.
-            GALVORIO12Utility.ALLShipsCallDistressPower ALL_Shipe_calldistress_Power = (GALVORIO12Utility.ALLShipsCallDistressPower)Enum.Parse(typeof(GALVORIO12Utility.ALLShipsCallDistressPower), Convert.ToInt32(AllShipCallDistressPower).ToString());
+            YCE12Utility.ALLShipsCallDistressPower ALL_Shipe_calldistress_Power = (YCE12Utility.ALLShipsCallDistressPower)Enum.Parse(typeof(YCE12Utility.ALLShipsCallDistressPower), Convert.ToInt32(AllShipCallDistressPower).ToString());
             this.comboBoxAdvancedSetupAllShipsCallDistressPower.SelectedItem = ALL_Shipe_calldistress_Power.ToString();
             //ALL SHIPS CALL TO URGENCY Enable
             bool AllShipCallUrgencyEnable = (bool)DM.GetData(DataManager.DataManagerID.ALLShipCallUrgencyEnable);
             // Urgency Enable for the all-ships call, with the same 0/1 to enum-name mapping.
-            GALVORIO12Utility.ALLShipsCallUrgencyEnable ALL_Shipe_callurgency_Enable = (GALVORIO12Utility.ALLShipsCallUrgencyEnable)Enum.Parse(typeof(GALVORIO12Utility.ALLShipsCallUrgencyEnable), Convert.ToInt32(AllShipCallUrgencyEnable).ToString());
+            YCE12Utility.ALLShipsCallUrgencyEnable ALL_Shipe_callurgency_Enable = (YCE12Utility.ALLShipsCallUrgencyEnable)Enum.Parse(typeof(YCE12Utility.ALLShipsCallUrgencyEnable), Convert.ToInt32(AllShipCallUrgencyEnable).ToString());
             this.comboBoxAdvancedSetupAllShipsCallUrgencyEnable.SelectedItem = ALL_Shipe_callurgency_Enable.ToString();
             //ALL SHIPS CALL TO URGENCY Power
 
             bool AllShipCallUrgencyPower = (bool)DM.GetData(DataManager.DataManagerID.ALLShipCallUrgencyPower);
             // Urgency Power for the all-ships call, stored as a bool and shown by enum name.
-            GALVORIO12Utility.ALLShipsCallUrgencyPower ALL_Shipe_callurgency_Power = (GALVORIO12Utility.ALLShipsCallUrgencyPower)Enum.Parse(typeof(GALVORIO12Utility.ALLShipsCallUrgencyPower), Convert.ToInt32(AllShipCallUrgencyPower).ToString());
+            YCE12Utility.ALLShipsCallUrgencyPower ALL_Shipe_callurgency_Power = (YCE12Utility.ALLShipsCallUrgencyPower)Enum.Parse(typeof(YCE12Utility.ALLShipsCallUrgencyPower), Convert.ToInt32(AllShipCallUrgencyPower).ToString());
             this.comboBoxAdvancedSetupAllShipsCallUrgencyPower.SelectedItem = ALL_Shipe_callurgency_Power.ToString();
             //ALL SHIPS CALL TO SAFETY Enable
 
             bool AllShipCallSafetyEnable = (bool)DM.GetData(DataManager.DataManagerID.ALLShipCallSafetyEnable);
             // Safety Enable for the all-ships call, with the same mapping.
-            GALVORIO12Utility.ALLShipsCallSafetyEnable ALL_Shipe_callsafety_Enable = (GALVORIO12Utility.ALLShipsCallSafetyEnable)Enum.Parse(typeof(GALVORIO12Utility.ALLShipsCallSafetyEnable), Convert.ToInt32(AllShipCallSafetyEnable).ToString());
+            YCE12Utility.ALLShipsCallSafetyEnable ALL_Shipe_callsafety_Enable = (YCE12Utility.ALLShipsCallSafetyEnable)Enum.Parse(typeof(YCE12Utility.ALLShipsCallSafetyEnable), Convert.ToInt32(AllShipCallSafetyEnable).ToString());
             this.comboBoxAdvancedSetupAllShipsCallSafetyEnable.SelectedItem = ALL_Shipe_callsafety_Enable.ToString();
             //ALL SHIPS CALL TO SAFETY Power
 
             bool AllShipCallSafetyPower = (bool)DM.GetData(DataManager.DataManagerID.ALLShipCallSafetyPower);
             // Safety Power for the all-ships call, with the same mapping.
-            GALVORIO12Utility.ALLShipsCallSafetyPower ALL_Shipe_callsafety_Power = (GALVORIO12Utility.ALLShipsCallSafetyPower)Enum.Parse(typeof(GALVORIO12Utility.ALLShipsCallSafetyPower), Convert.ToInt32(AllShipCallSafetyPower).ToString());
+            YCE12Utility.ALLShipsCallSafetyPower ALL_Shipe_callsafety_Power = (YCE12Utility.ALLShipsCallSafetyPower)Enum.Parse(typeof(YCE12Utility.ALLShipsCallSafetyPower), Convert.ToInt32(AllShipCallSafetyPower).ToString());
             this.comboBoxAdvancedSetupAllShipsCallSafetyPower.SelectedItem = ALL_Shipe_callsafety_Power.ToString();
             //ALL SHIPS CALL TO ROUTINE Enable
 
             bool AllShipCallRoutineEnable = (bool)DM.GetData(DataManager.DataManagerID.ALLShipCallRoutineEnable);
             // Routine Enable for the all-ships call, with the same mapping.
-            GALVORIO12Utility.ALLShipsCallRoutineEnable ALL_Shipe_callroutine_Enable = (GALVORIO12Utility.ALLShipsCallRoutineEnable)Enum.Parse(typeof(GALVORIO12Utility.ALLShipsCallRoutineEnable), Convert.ToInt32(AllShipCallRoutineEnable).ToString());
+            YCE12Utility.ALLShipsCallRoutineEnable ALL_Shipe_callroutine_Enable = (YCE12Utility.ALLShipsCallRoutineEnable)Enum.Parse(typeof(YCE12Utility.ALLShipsCallRoutineEnable), Convert.ToInt32(AllShipCallRoutineEnable).ToString());
             this.comboBoxAdvancedSetupAllShipsCallRoutineEnable.SelectedItem = ALL_Shipe_callroutine_Enable.ToString();
             //ALL SHIPS CALL TO ROUTINE Power
 
             bool AllShipCallRoutinePower = (bool)DM.GetData(DataManager.DataManagerID.ALLShipCallRoutinePower);
             // Routine Power for the all-ships call, with the same mapping.
-            GALVORIO12Utility.ALLShipsCallRoutinePower ALL_Shipe_callroutine_Power = (GALVORIO12Utility.ALLShipsCallRoutinePower)Enum.Parse(typeof(GALVORIO12Utility.ALLShipsCallRoutinePower), Convert.ToInt32(AllShipCallRoutinePower).ToString());
+            YCE12Utility.ALLShipsCallRoutinePower ALL_Shipe_callroutine_Power = (YCE12Utility.ALLShipsCallRoutinePower)Enum.Parse(typeof(YCE12Utility.ALLShipsCallRoutinePower), Convert.ToInt32(AllShipCallRoutinePower).ToString());
             this.comboBoxAdvancedSetupAllShipsCallRoutinePower.SelectedItem = ALL_Shipe_callroutine_Power.ToString();
 
 
@@ -88,235 +88,235 @@ namespace TALDATIA
             // Individual call rows follow the same pattern. Each DataManagerID is paired with the
             // enum type of the same name, so adding a row means adding both, plus a combo box
             // whose items are that enum's names.
-            GALVORIO12Utility.IndividualCallDistressEnable Individual_calldistress_Enable = (GALVORIO12Utility.IndividualCallDistressEnable)Enum.Parse(typeof(GALVORIO12Utility.IndividualCallDistressEnable), Convert.ToInt32(IndividualCallDistressEnable).ToString());
+            YCE12Utility.IndividualCallDistressEnable Individual_calldistress_Enable = (YCE12Utility.IndividualCallDistressEnable)Enum.Parse(typeof(YCE12Utility.IndividualCallDistressEnable), Convert.ToInt32(IndividualCallDistressEnable).ToString());
             this.comboBoxAdvancedSetupIndividualCallDistressEnable.SelectedItem = Individual_calldistress_Enable.ToString();
             //INDIVIDUAL CALL TO DISTRESS Power
             bool IndividualCallDistressPower = (bool)DM.GetData(DataManager.DataManagerID.IndividualCallDistressPower);
             // Individual call Distress Power, with the 0/1 to enum-name mapping.
-            GALVORIO12Utility.IndividualCallDistressPower Individual_calldistress_Power = (GALVORIO12Utility.IndividualCallDistressPower)Enum.Parse(typeof(GALVORIO12Utility.IndividualCallDistressPower), Convert.ToInt32(IndividualCallDistressPower).ToString());
+            YCE12Utility.IndividualCallDistressPower Individual_calldistress_Power = (YCE12Utility.IndividualCallDistressPower)Enum.Parse(typeof(YCE12Utility.IndividualCallDistressPower), Convert.ToInt32(IndividualCallDistressPower).ToString());
             this.comboBoxAdvancedSetupIndividualCallDistressPower.SelectedItem = Individual_calldistress_Power.ToString();
             //INDIVIDUAL CALL TO URGENCY Enable
             bool IndividualCallUrgencyEnable = (bool)DM.GetData(DataManager.DataManagerID.IndividualCallUrgencyEnable);
             // Individual call Urgency Enable, with the same mapping.
-            GALVORIO12Utility.IndividualCallUrgencyEnable Individual_callurgency_Enable = (GALVORIO12Utility.IndividualCallUrgencyEnable)Enum.Parse(typeof(GALVORIO12Utility.IndividualCallUrgencyEnable), Convert.ToInt32(IndividualCallUrgencyEnable).ToString());
+            YCE12Utility.IndividualCallUrgencyEnable Individual_callurgency_Enable = (YCE12Utility.IndividualCallUrgencyEnable)Enum.Parse(typeof(YCE12Utility.IndividualCallUrgencyEnable), Convert.ToInt32(IndividualCallUrgencyEnable).ToString());
             this.comboBoxAdvancedSetupIndividualCallUrgencyEnable.SelectedItem = Individual_callurgency_Enable.ToString();
             //INDIVIDUAL CALL TO URGENCY Power
 
             bool IndividualCallUrgencyPower = (bool)DM.GetData(DataManager.DataManagerID.IndividualCallUrgencyPower);
             // Individual call Urgency Power, with the same mapping.
-            GALVORIO12Utility.IndividualCallUrgencyPower Individual_callurgency_Power = (GALVORIO12Utility.IndividualCallUrgencyPower)Enum.Parse(typeof(GALVORIO12Utility.IndividualCallUrgencyPower), Convert.ToInt32(IndividualCallUrgencyPower).ToString());
+            YCE12Utility.IndividualCallUrgencyPower Individual_callurgency_Power = (YCE12Utility.IndividualCallUrgencyPower)Enum.Parse(typeof(YCE12Utility.IndividualCallUrgencyPower), Convert.ToInt32(IndividualCallUrgencyPower).ToString());
             this.comboBoxAdvancedSetupIndividualCallUrgencyPower.SelectedItem = Individual_callurgency_Power.ToString();
             //INDIVIDUAL CALL TO SAFETY Enable
 
             bool IndividualCallSafetyEnable = (bool)DM.GetData(DataManager.DataManagerID.IndividualCallSafetyEnable);
             // Individual call Safety Enable, with the same mapping.
-            GALVORIO12Utility.IndividualCallSafetyEnable Individual_callsafety_Enable = (GALVORIO12Utility.IndividualCallSafetyEnable)Enum.Parse(typeof(GALVORIO12Utility.IndividualCallSafetyEnable), Convert.ToInt32(IndividualCallSafetyEnable).ToString());
+            YCE12Utility.IndividualCallSafetyEnable Individual_callsafety_Enable = (YCE12Utility.IndividualCallSafetyEnable)Enum.Parse(typeof(YCE12Utility.IndividualCallSafetyEnable), Convert.ToInt32(IndividualCallSafetyEnable).ToString());
             this.comboBoxAdvancedSetupIndividualCallSafetyEnable.SelectedItem = Individual_callsafety_Enable.ToString();
             //INDIVIDUAL CALL TO SAFETY Power
 
             bool IndividualCallSafetyPower = (bool)DM.GetData(DataManager.DataManagerID.IndividualCallSafetyPower);
             // Individual call Safety Power, with the same mapping.
-            GALVORIO12Utility.IndividualCallSafetyPower Individual_callsafety_Power = (GALVORIO12Utility.IndividualCallSafetyPower)Enum.Parse(typeof(GALVORIO12Utility.IndividualCallSafetyPower), Convert.ToInt32(IndividualCallSafetyPower).ToString());
+            YCE12Utility.IndividualCallSafetyPower Individual_callsafety_Power = (YCE12Utility.IndividualCallSafetyPower)Enum.Parse(typeof(YCE12Utility.IndividualCallSafetyPower), Convert.ToInt32(IndividualCallSafetyPower).ToString());
             this.comboBoxAdvancedSetupIndividualCallSafetyPower.SelectedItem = Individual_callsafety_Power.ToString();
             //INDIVIDUAL CALL TO ROUTINE Enable
 
             bool IndividualCallRoutineEnable = (bool)DM.GetData(DataManager.DataManagerID.IndividualCallRoutineEnable);
             // Individual call Routine Enable, with the same mapping.
-            GALVORIO12Utility.IndividualCallRoutineEnable Individual_callroutine_Enable = (GALVORIO12Utility.IndividualCallRoutineEnable)Enum.Parse(typeof(GALVORIO12Utility.IndividualCallRoutineEnable), Convert.ToInt32(IndividualCallRoutineEnable).ToString());
+            YCE12Utility.IndividualCallRoutineEnable Individual_callroutine_Enable = (YCE12Utility.IndividualCallRoutineEnable)Enum.Parse(typeof(YCE12Utility.IndividualCallRoutineEnable), Convert.ToInt32(IndividualCallRoutineEnable).ToString());
             this.comboBoxAdvancedSetupIndividualCallRoutineEnable.SelectedItem = Individual_callroutine_Enable.ToString();
             //INDIVIDUAL CALL TO ROUTINE Power
 
             bool IndividualCallRoutinePower = (bool)DM.GetData(DataManager.DataManagerID.IndividualCallRoutinePower);
             // Individual call Routine Power, with the same mapping.
-            GALVORIO12Utility.IndividualCallRoutinePower Individual_callroutine_Power = (GALVORIO12Utility.IndividualCallRoutinePower)Enum.Parse(typeof(GALVORIO12Utility.IndividualCallRoutinePower), Convert.ToInt32(IndividualCallRoutinePower).ToString());
+            YCE12Utility.IndividualCallRoutinePower Individual_callroutine_Power = (YCE12Utility.IndividualCallRoutinePower)Enum.Parse(typeof(YCE12Utility.IndividualCallRoutinePower), Convert.ToInt32(IndividualCallRoutinePower).ToString());
             this.comboBoxAdvancedSetupIndividualCallRoutinePower.SelectedItem = Individual_callroutine_Power.ToString();
 
             //GROUP CALL TO DISTRESS Enable
             bool GroupCallDistressEnable = (bool)DM.GetData(DataManager.DataManagerID.GroupCallDistressEnable);
             // Group call rows, with the same four priority levels and the same Enable/Power pair
             // each.
-            GALVORIO12Utility.GroupCallDistressEnable Group_calldistress_Enable = (GALVORIO12Utility.GroupCallDistressEnable)Enum.Parse(typeof(GALVORIO12Utility.GroupCallDistressEnable), Convert.ToInt32(GroupCallDistressEnable).ToString());
+            YCE12Utility.GroupCallDistressEnable Group_calldistress_Enable = (YCE12Utility.GroupCallDistressEnable)Enum.Parse(typeof(YCE12Utility.GroupCallDistressEnable), Convert.ToInt32(GroupCallDistressEnable).ToString());
             this.comboBoxAdvancedSetupGroupCallDistressEnable.SelectedItem = Group_calldistress_Enable.ToString();
             //GROUP CALL TO DISTRESS Power
 
             bool GroupCallDistressPower = (bool)DM.GetData(DataManager.DataManagerID.GroupCallDistressPower);
             // Group call Distress Power, with the same mapping.
-            GALVORIO12Utility.GroupCallDistressPower Group_calldistress_Power = (GALVORIO12Utility.GroupCallDistressPower)Enum.Parse(typeof(GALVORIO12Utility.GroupCallDistressPower), Convert.ToInt32(GroupCallDistressPower).ToString());
+            YCE12Utility.GroupCallDistressPower Group_calldistress_Power = (YCE12Utility.GroupCallDistressPower)Enum.Parse(typeof(YCE12Utility.GroupCallDistressPower), Convert.ToInt32(GroupCallDistressPower).ToString());
             this.comboBoxAdvancedSetupGroupCallDistressPower.SelectedItem = Group_calldistress_Power.ToString();
             //GROUP CALL TO URGENCY Enable
             bool GroupCallUrgencyEnable = (bool)DM.GetData(DataManager.DataManagerID.GroupCallUrgencyEnable);
             // Group call Urgency Enable, with the same mapping.
-            GALVORIO12Utility.GroupCallUrgencyEnable Group_callurgency_Enable = (GALVORIO12Utility.GroupCallUrgencyEnable)Enum.Parse(typeof(GALVORIO12Utility.GroupCallUrgencyEnable), Convert.ToInt32(GroupCallUrgencyEnable).ToString());
+            YCE12Utility.GroupCallUrgencyEnable Group_callurgency_Enable = (YCE12Utility.GroupCallUrgencyEnable)Enum.Parse(typeof(YCE12Utility.GroupCallUrgencyEnable), Convert.ToInt32(GroupCallUrgencyEnable).ToString());
             this.comboBoxAdvancedSetupGroupCallUrgencyEnable.SelectedItem = Group_callurgency_Enable.ToString();
             //GROUP CALL TO URGENCY Power
 
             bool GroupCallUrgencyPower = (bool)DM.GetData(DataManager.DataManagerID.GroupCallUrgencyPower);
             // Group call Urgency Power, with the same mapping.
-            GALVORIO12Utility.GroupCallUrgencyPower Group_callurgency_Power = (GALVORIO12Utility.GroupCallUrgencyPower)Enum.Parse(typeof(GALVORIO12Utility.GroupCallUrgencyPower), Convert.ToInt32(GroupCallUrgencyPower).ToString());
+            YCE12Utility.GroupCallUrgencyPower Group_callurgency_Power = (YCE12Utility.GroupCallUrgencyPower)Enum.Parse(typeof(YCE12Utility.GroupCallUrgencyPower), Convert.ToInt32(GroupCallUrgencyPower).ToString());
             this.comboBoxAdvancedSetupGroupCallUrgencyPower.SelectedItem = Group_callurgency_Power.ToString();
             //GROUP CALL TO SAFETY Enable
 
             bool GroupCallSafetyEnable = (bool)DM.GetData(DataManager.DataManagerID.GroupCallSafetyEnable);
             // Group call Safety Enable, with the same mapping.
-            GALVORIO12Utility.GroupCallSafetyEnable Group_callsafety_Enable = (GALVORIO12Utility.GroupCallSafetyEnable)Enum.Parse(typeof(GALVORIO12Utility.GroupCallSafetyEnable), Convert.ToInt32(GroupCallSafetyEnable).ToString());
+            YCE12Utility.GroupCallSafetyEnable Group_callsafety_Enable = (YCE12Utility.GroupCallSafetyEnable)Enum.Parse(typeof(YCE12Utility.GroupCallSafetyEnable), Convert.ToInt32(GroupCallSafetyEnable).ToString());
             this.comboBoxAdvancedSetupGroupCallSafetyEnable.SelectedItem = Group_callsafety_Enable.ToString();
             //GROUP CALL TO SAFETY Power
 
             bool GroupCallSafetyPower = (bool)DM.GetData(DataManager.DataManagerID.GroupCallSafetyPower);
             // Group call Safety Power, with the same mapping.
-            GALVORIO12Utility.GroupCallSafetyPower Group_callsafety_Power = (GALVORIO12Utility.GroupCallSafetyPower)Enum.Parse(typeof(GALVORIO12Utility.GroupCallSafetyPower), Convert.ToInt32(GroupCallSafetyPower).ToString());
+            YCE12Utility.GroupCallSafetyPower Group_callsafety_Power = (YCE12Utility.GroupCallSafetyPower)Enum.Parse(typeof(YCE12Utility.GroupCallSafetyPower), Convert.ToInt32(GroupCallSafetyPower).ToString());
             this.comboBoxAdvancedSetupGroupCallSafetyPower.SelectedItem = Group_callsafety_Power.ToString();
             //GROUP CALL TO ROUTINE Enable
 
             bool GroupCallRoutineEnable = (bool)DM.GetData(DataManager.DataManagerID.GroupCallRoutineEnable);
             // Group call Routine Enable, with the same mapping.
-            GALVORIO12Utility.GroupCallRoutineEnable Group_callroutine_Enable = (GALVORIO12Utility.GroupCallRoutineEnable)Enum.Parse(typeof(GALVORIO12Utility.GroupCallRoutineEnable), Convert.ToInt32(GroupCallRoutineEnable).ToString());
+            YCE12Utility.GroupCallRoutineEnable Group_callroutine_Enable = (YCE12Utility.GroupCallRoutineEnable)Enum.Parse(typeof(YCE12Utility.GroupCallRoutineEnable), Convert.ToInt32(GroupCallRoutineEnable).ToString());
             this.comboBoxAdvancedSetupGroupCallRoutineEnable.SelectedItem = Group_callroutine_Enable.ToString();
             //GROUP CALL TO ROUTINE Power
 
             bool GroupCallRoutinePower = (bool)DM.GetData(DataManager.DataManagerID.GroupCallRoutinePower);
             // Group call Routine Power, with the same mapping.
-            GALVORIO12Utility.GroupCallRoutinePower Group_callroutine_Power = (GALVORIO12Utility.GroupCallRoutinePower)Enum.Parse(typeof(GALVORIO12Utility.GroupCallRoutinePower), Convert.ToInt32(GroupCallRoutinePower).ToString());
+            YCE12Utility.GroupCallRoutinePower Group_callroutine_Power = (YCE12Utility.GroupCallRoutinePower)Enum.Parse(typeof(YCE12Utility.GroupCallRoutinePower), Convert.ToInt32(GroupCallRoutinePower).ToString());
             this.comboBoxAdvancedSetupGroupCallRoutinePower.SelectedItem = Group_callroutine_Power.ToString();
 
             //POESITION REQUEST CALL TO DISTRESS Enable
             bool PositionRequestCallDistressEnable = (bool)DM.GetData(DataManager.DataManagerID.PositionRequestCallDistressEnable);
             // Position request call rows, with the same mapping per priority level.
-            GALVORIO12Utility.PositionRequestCallDistressEnable PositionRequest_calldistress_Enable = (GALVORIO12Utility.PositionRequestCallDistressEnable)Enum.Parse(typeof(GALVORIO12Utility.PositionRequestCallDistressEnable), Convert.ToInt32(PositionRequestCallDistressEnable).ToString());
+            YCE12Utility.PositionRequestCallDistressEnable PositionRequest_calldistress_Enable = (YCE12Utility.PositionRequestCallDistressEnable)Enum.Parse(typeof(YCE12Utility.PositionRequestCallDistressEnable), Convert.ToInt32(PositionRequestCallDistressEnable).ToString());
             this.comboBoxAdvancedSetupPositionRequestCallDistressEnable.SelectedItem = PositionRequest_calldistress_Enable.ToString();
             //POESITION REQUEST CALL TO DISTRESS Power
             bool PositionRequestCallDistressPower = (bool)DM.GetData(DataManager.DataManagerID.PositionRequestCallDistressPower);
             // Position request Distress Power.
-            GALVORIO12Utility.PositionRequestCallDistressPower PositionRequest_calldistress_Power = (GALVORIO12Utility.PositionRequestCallDistressPower)Enum.Parse(typeof(GALVORIO12Utility.PositionRequestCallDistressPower), Convert.ToInt32(PositionRequestCallDistressPower).ToString());
+            YCE12Utility.PositionRequestCallDistressPower PositionRequest_calldistress_Power = (YCE12Utility.PositionRequestCallDistressPower)Enum.Parse(typeof(YCE12Utility.PositionRequestCallDistressPower), Convert.ToInt32(PositionRequestCallDistressPower).ToString());
             this.comboBoxAdvancedSetupPositionRequestCallDistressPower.SelectedItem = PositionRequest_calldistress_Power.ToString();
             //POESITION REQUEST CALL TO URGENCY Enable
             bool PositionRequestCallUrgencyEnable = (bool)DM.GetData(DataManager.DataManagerID.PositionRequestCallUrgencyEnable);
             // Position request Urgency Enable.
-            GALVORIO12Utility.PositionRequestCallUrgencyEnable PositionRequest_callurgency_Enable = (GALVORIO12Utility.PositionRequestCallUrgencyEnable)Enum.Parse(typeof(GALVORIO12Utility.PositionRequestCallUrgencyEnable), Convert.ToInt32(PositionRequestCallUrgencyEnable).ToString());
+            YCE12Utility.PositionRequestCallUrgencyEnable PositionRequest_callurgency_Enable = (YCE12Utility.PositionRequestCallUrgencyEnable)Enum.Parse(typeof(YCE12Utility.PositionRequestCallUrgencyEnable), Convert.ToInt32(PositionRequestCallUrgencyEnable).ToString());
             this.comboBoxAdvancedSetupPositionRequestCallUrgencyEnable.SelectedItem = PositionRequest_callurgency_Enable.ToString();
             //POESITION REQUEST CALL TO URGENCY Power
 
             bool PositionRequestCallUrgencyPower = (bool)DM.GetData(DataManager.DataManagerID.PositionRequestCallUrgencyPower);
             // Position request Urgency Power.
-            GALVORIO12Utility.PositionRequestCallUrgencyPower PositionRequest_callurgency_Power = (GALVORIO12Utility.PositionRequestCallUrgencyPower)Enum.Parse(typeof(GALVORIO12Utility.PositionRequestCallUrgencyPower), Convert.ToInt32(PositionRequestCallUrgencyPower).ToString());
+            YCE12Utility.PositionRequestCallUrgencyPower PositionRequest_callurgency_Power = (YCE12Utility.PositionRequestCallUrgencyPower)Enum.Parse(typeof(YCE12Utility.PositionRequestCallUrgencyPower), Convert.ToInt32(PositionRequestCallUrgencyPower).ToString());
             this.comboBoxAdvancedSetupPositionRequestCallUrgencyPower.SelectedItem = PositionRequest_callurgency_Power.ToString();
             //POESITION REQUEST CALL TO SAFETY Enable
 
             bool PositionRequestCallSafetyEnable = (bool)DM.GetData(DataManager.DataManagerID.PositionRequestCallSafetyEnable);
             // Position request Safety Enable.
-            GALVORIO12Utility.PositionRequestCallSafetyEnable PositionRequest_callsafety_Enable = (GALVORIO12Utility.PositionRequestCallSafetyEnable)Enum.Parse(typeof(GALVORIO12Utility.PositionRequestCallSafetyEnable), Convert.ToInt32(PositionRequestCallSafetyEnable).ToString());
+            YCE12Utility.PositionRequestCallSafetyEnable PositionRequest_callsafety_Enable = (YCE12Utility.PositionRequestCallSafetyEnable)Enum.Parse(typeof(YCE12Utility.PositionRequestCallSafetyEnable), Convert.ToInt32(PositionRequestCallSafetyEnable).ToString());
             this.comboBoxAdvancedSetupPositionRequestCallSafetyEnable.SelectedItem = PositionRequest_callsafety_Enable.ToString();
             //POESITION REQUEST CALL TO SAFETY Power
 
             bool PositionRequestCallSafetyPower = (bool)DM.GetData(DataManager.DataManagerID.PositionRequestCallSafetyPower);
             // Position request Safety Power.
-            GALVORIO12Utility.PositionRequestCallSafetyPower PositionRequest_callsafety_Power = (GALVORIO12Utility.PositionRequestCallSafetyPower)Enum.Parse(typeof(GALVORIO12Utility.PositionRequestCallSafetyPower), Convert.ToInt32(PositionRequestCallSafetyPower).ToString());
+            YCE12Utility.PositionRequestCallSafetyPower PositionRequest_callsafety_Power = (YCE12Utility.PositionRequestCallSafetyPower)Enum.Parse(typeof(YCE12Utility.PositionRequestCallSafetyPower), Convert.ToInt32(PositionRequestCallSafetyPower).ToString());
             this.comboBoxAdvancedSetupPositionRequestCallSafetyPower.SelectedItem = PositionRequest_callsafety_Power.ToString();
             //POESITION REQUEST CALL TO ROUTINE Enable
 
             bool PositionRequestCallRoutineEnable = (bool)DM.GetData(DataManager.DataManagerID.PositionRequestCallRoutineEnable);
             // Position request Routine Enable.
-            GALVORIO12Utility.PositionRequestCallRoutineEnable PositionRequest_callroutine_Enable = (GALVORIO12Utility.PositionRequestCallRoutineEnable)Enum.Parse(typeof(GALVORIO12Utility.PositionRequestCallRoutineEnable), Convert.ToInt32(PositionRequestCallRoutineEnable).ToString());
+            YCE12Utility.PositionRequestCallRoutineEnable PositionRequest_callroutine_Enable = (YCE12Utility.PositionRequestCallRoutineEnable)Enum.Parse(typeof(YCE12Utility.PositionRequestCallRoutineEnable), Convert.ToInt32(PositionRequestCallRoutineEnable).ToString());
             this.comboBoxAdvancedSetupPositionRequestCallRoutineEnable.SelectedItem = PositionRequest_callroutine_Enable.ToString();
             //POESITION REQUEST CALL TO ROUTINE Power
 
             bool PositionRequestCallRoutinePower = (bool)DM.GetData(DataManager.DataManagerID.PositionRequestCallRoutinePower);
             // Position request Routine Power.
-            GALVORIO12Utility.PositionRequestCallRoutinePower PositionRequest_callroutine_Power = (GALVORIO12Utility.PositionRequestCallRoutinePower)Enum.Parse(typeof(GALVORIO12Utility.PositionRequestCallRoutinePower), Convert.ToInt32(PositionRequestCallRoutinePower).ToString());
+            YCE12Utility.PositionRequestCallRoutinePower PositionRequest_callroutine_Power = (YCE12Utility.PositionRequestCallRoutinePower)Enum.Parse(typeof(YCE12Utility.PositionRequestCallRoutinePower), Convert.ToInt32(PositionRequestCallRoutinePower).ToString());
             this.comboBoxAdvancedSetupPositionRequestCallRoutinePower.SelectedItem = PositionRequest_callroutine_Power.ToString();
 
 
             //POSITION REPORT CALL TO DISTRESS Enable
             bool PositionReportCallDistressEnable = (bool)DM.GetData(DataManager.DataManagerID.PositionReportCallDistressEnable);
             // Position report call rows, with the same mapping per priority level.
-            GALVORIO12Utility.PositionReportCallDistressEnable PositionReport_calldistress_Enable = (GALVORIO12Utility.PositionReportCallDistressEnable)Enum.Parse(typeof(GALVORIO12Utility.PositionReportCallDistressEnable), Convert.ToInt32(PositionReportCallDistressEnable).ToString());
+            YCE12Utility.PositionReportCallDistressEnable PositionReport_calldistress_Enable = (YCE12Utility.PositionReportCallDistressEnable)Enum.Parse(typeof(YCE12Utility.PositionReportCallDistressEnable), Convert.ToInt32(PositionReportCallDistressEnable).ToString());
             this.comboBoxAdvancedSetupPositionReportCallDistressEnable.SelectedItem = PositionReport_calldistress_Enable.ToString();
             //POSITION REPORT CALL TO DISTRESS Power
             bool PositionReportCallDistressPower = (bool)DM.GetData(DataManager.DataManagerID.PositionReportCallDistressPower);
             // Position report Distress Power.
-            GALVORIO12Utility.PositionReportCallDistressPower PositionReport_calldistress_Power = (GALVORIO12Utility.PositionReportCallDistressPower)Enum.Parse(typeof(GALVORIO12Utility.PositionReportCallDistressPower), Convert.ToInt32(PositionReportCallDistressPower).ToString());
+            YCE12Utility.PositionReportCallDistressPower PositionReport_calldistress_Power = (YCE12Utility.PositionReportCallDistressPower)Enum.Parse(typeof(YCE12Utility.PositionReportCallDistressPower), Convert.ToInt32(PositionReportCallDistressPower).ToString());
             this.comboBoxAdvancedSetupPositionReportCallDistressPower.SelectedItem = PositionReport_calldistress_Power.ToString();
             //POSITION REPORT CALL TO URGENCY Enable
             bool PositionReportCallUrgencyEnable = (bool)DM.GetData(DataManager.DataManagerID.PositionReportCallUrgencyEnable);
             // Position report Urgency Enable.
-            GALVORIO12Utility.PositionReportCallUrgencyEnable PositionReport_callurgency_Enable = (GALVORIO12Utility.PositionReportCallUrgencyEnable)Enum.Parse(typeof(GALVORIO12Utility.PositionReportCallUrgencyEnable), Convert.ToInt32(PositionReportCallUrgencyEnable).ToString());
+            YCE12Utility.PositionReportCallUrgencyEnable PositionReport_callurgency_Enable = (YCE12Utility.PositionReportCallUrgencyEnable)Enum.Parse(typeof(YCE12Utility.PositionReportCallUrgencyEnable), Convert.ToInt32(PositionReportCallUrgencyEnable).ToString());
             this.comboBoxAdvancedSetupPositionReportCallUrgencyEnable.SelectedItem = PositionReport_callurgency_Enable.ToString();
             //POSITION REPORT CALL TO URGENCY Power
 
             bool PositionReportCallUrgencyPower = (bool)DM.GetData(DataManager.DataManagerID.PositionReportCallUrgencyPower);
             // Position report Urgency Power.
-            GALVORIO12Utility.PositionReportCallUrgencyPower PositionReport_callurgency_Power = (GALVORIO12Utility.PositionReportCallUrgencyPower)Enum.Parse(typeof(GALVORIO12Utility.PositionReportCallUrgencyPower), Convert.ToInt32(PositionReportCallUrgencyPower).ToString());
+            YCE12Utility.PositionReportCallUrgencyPower PositionReport_callurgency_Power = (YCE12Utility.PositionReportCallUrgencyPower)Enum.Parse(typeof(YCE12Utility.PositionReportCallUrgencyPower), Convert.ToInt32(PositionReportCallUrgencyPower).ToString());
             this.comboBoxAdvancedSetupPositionReportCallUrgencyPower.SelectedItem = PositionReport_callurgency_Power.ToString();
             //POSITION REPORT CALL TO SAFETY Enable
 
             bool PositionReportCallSafetyEnable = (bool)DM.GetData(DataManager.DataManagerID.PositionReportCallSafetyEnable);
             // Position report Safety Enable.
-            GALVORIO12Utility.PositionReportCallSafetyEnable PositionReport_callsafety_Enable = (GALVORIO12Utility.PositionReportCallSafetyEnable)Enum.Parse(typeof(GALVORIO12Utility.PositionReportCallSafetyEnable), Convert.ToInt32(PositionReportCallSafetyEnable).ToString());
+            YCE12Utility.PositionReportCallSafetyEnable PositionReport_callsafety_Enable = (YCE12Utility.PositionReportCallSafetyEnable)Enum.Parse(typeof(YCE12Utility.PositionReportCallSafetyEnable), Convert.ToInt32(PositionReportCallSafetyEnable).ToString());
             this.comboBoxAdvancedSetupPositionReportCallSafetyEnable.SelectedItem = PositionReport_callsafety_Enable.ToString();
             //POSITION REPORT CALL TO SAFETY Power
 
             bool PositionReportCallSafetyPower = (bool)DM.GetData(DataManager.DataManagerID.PositionReportCallSafetyPower);
             // Position report Safety Power.
-            GALVORIO12Utility.PositionReportCallSafetyPower PositionReport_callsafety_Power = (GALVORIO12Utility.PositionReportCallSafetyPower)Enum.Parse(typeof(GALVORIO12Utility.PositionReportCallSafetyPower), Convert.ToInt32(PositionReportCallSafetyPower).ToString());
+            YCE12Utility.PositionReportCallSafetyPower PositionReport_callsafety_Power = (YCE12Utility.PositionReportCallSafetyPower)Enum.Parse(typeof(YCE12Utility.PositionReportCallSafetyPower), Convert.ToInt32(PositionReportCallSafetyPower).ToString());
             this.comboBoxAdvancedSetupPositionReportCallSafetyPower.SelectedItem = PositionReport_callsafety_Power.ToString();
             //POSITION REPORT CALL TO ROUTINE Enable
 
             bool PositionReportCallRoutineEnable = (bool)DM.GetData(DataManager.DataManagerID.PositionReportCallRoutineEnable);
             // Position report Routine Enable.
-            GALVORIO12Utility.PositionReportCallRoutineEnable PositionReport_callroutine_Enable = (GALVORIO12Utility.PositionReportCallRoutineEnable)Enum.Parse(typeof(GALVORIO12Utility.PositionReportCallRoutineEnable), Convert.ToInt32(PositionReportCallRoutineEnable).ToString());
+            YCE12Utility.PositionReportCallRoutineEnable PositionReport_callroutine_Enable = (YCE12Utility.PositionReportCallRoutineEnable)Enum.Parse(typeof(YCE12Utility.PositionReportCallRoutineEnable), Convert.ToInt32(PositionReportCallRoutineEnable).ToString());
             this.comboBoxAdvancedSetupPositionReportCallRoutineEnable.SelectedItem = PositionReport_callroutine_Enable.ToString();
             //POSITION REPORT CALL TO ROUTINE Power
 
             bool PositionReportCallRoutinePower = (bool)DM.GetData(DataManager.DataManagerID.PositionReportCallRoutinePower);
             // Position report Routine Power.
-            GALVORIO12Utility.PositionReportCallRoutinePower PositionReport_callroutine_Power = (GALVORIO12Utility.PositionReportCallRoutinePower)Enum.Parse(typeof(GALVORIO12Utility.PositionReportCallRoutinePower), Convert.ToInt32(PositionReportCallRoutinePower).ToString());
+            YCE12Utility.PositionReportCallRoutinePower PositionReport_callroutine_Power = (YCE12Utility.PositionReportCallRoutinePower)Enum.Parse(typeof(YCE12Utility.PositionReportCallRoutinePower), Convert.ToInt32(PositionReportCallRoutinePower).ToString());
             this.comboBoxAdvancedSetupPositionReportCallRoutinePower.SelectedItem = PositionReport_callroutine_Power.ToString();
 
 
             //TEST SHIPS CALL TO DISTRESS Enable
             bool TestCallDistressEnable = (bool)DM.GetData(DataManager.DataManagerID.TestCallDistressEnable);
             // Test call rows, with the same mapping per priority level.
-            GALVORIO12Utility.TestCallDistressEnable Test_calldistress_Enable = (GALVORIO12Utility.TestCallDistressEnable)Enum.Parse(typeof(GALVORIO12Utility.TestCallDistressEnable), Convert.ToInt32(TestCallDistressEnable).ToString());
+            YCE12Utility.TestCallDistressEnable Test_calldistress_Enable = (YCE12Utility.TestCallDistressEnable)Enum.Parse(typeof(YCE12Utility.TestCallDistressEnable), Convert.ToInt32(TestCallDistressEnable).ToString());
             this.comboBoxAdvancedSetupTestCallDistressEnable.SelectedItem = Test_calldistress_Enable.ToString();
             //TEST SHIPS CALL TO DISTRESS Power
             bool TestCallDistressPower = (bool)DM.GetData(DataManager.DataManagerID.TestCallDistressPower);
             // Test call Distress Power.
-            GALVORIO12Utility.TestCallDistressPower Test_calldistress_Power = (GALVORIO12Utility.TestCallDistressPower)Enum.Parse(typeof(GALVORIO12Utility.TestCallDistressPower), Convert.ToInt32(TestCallDistressPower).ToString());
+            YCE12Utility.TestCallDistressPower Test_calldistress_Power = (YCE12Utility.TestCallDistressPower)Enum.Parse(typeof(YCE12Utility.TestCallDistressPower), Convert.ToInt32(TestCallDistressPower).ToString());
             this.comboBoxAdvancedSetupTestCallDistressPower.SelectedItem = Test_calldistress_Power.ToString();
             //TEST SHIPS CALL TO URGENCY Enable
             bool TestCallUrgencyEnable = (bool)DM.GetData(DataManager.DataManagerID.TestCallUrgencyEnable);
             // Test call Urgency Enable.
-            GALVORIO12Utility.TestCallUrgencyEnable Test_callurgency_Enable = (GALVORIO12Utility.TestCallUrgencyEnable)Enum.Parse(typeof(GALVORIO12Utility.TestCallUrgencyEnable), Convert.ToInt32(TestCallUrgencyEnable).ToString());
+            YCE12Utility.TestCallUrgencyEnable Test_callurgency_Enable = (YCE12Utility.TestCallUrgencyEnable)Enum.Parse(typeof(YCE12Utility.TestCallUrgencyEnable), Convert.ToInt32(TestCallUrgencyEnable).ToString());
             this.comboBoxAdvancedSetupTestCallUrgencyEnable.SelectedItem = Test_callurgency_Enable.ToString();
             //TEST SHIPS CALL TO URGENCY Power
 
             bool TestCallUrgencyPower = (bool)DM.GetData(DataManager.DataManagerID.TestCallUrgencyPower);
             // Test call Urgency Power.
-            GALVORIO12Utility.TestCallUrgencyPower Test_callurgency_Power = (GALVORIO12Utility.TestCallUrgencyPower)Enum.Parse(typeof(GALVORIO12Utility.TestCallUrgencyPower), Convert.ToInt32(TestCallUrgencyPower).ToString());
+            YCE12Utility.TestCallUrgencyPower Test_callurgency_Power = (YCE12Utility.TestCallUrgencyPower)Enum.Parse(typeof(YCE12Utility.TestCallUrgencyPower), Convert.ToInt32(TestCallUrgencyPower).ToString());
             this.comboBoxAdvancedSetupTestCallUrgencyPower.SelectedItem = Test_callurgency_Power.ToString();
             //TEST SHIPS CALL TO SAFETY Enable
 
             bool TestCallSafetyEnable = (bool)DM.GetData(DataManager.DataManagerID.TestCallSafetyEnable);
             // Test call Safety Enable.
-            GALVORIO12Utility.TestCallSafetyEnable Test_callsafety_Enable = (GALVORIO12Utility.TestCallSafetyEnable)Enum.Parse(typeof(GALVORIO12Utility.TestCallSafetyEnable), Convert.ToInt32(TestCallSafetyEnable).ToString());
+            YCE12Utility.TestCallSafetyEnable Test_callsafety_Enable = (YCE12Utility.TestCallSafetyEnable)Enum.Parse(typeof(YCE12Utility.TestCallSafetyEnable), Convert.ToInt32(TestCallSafetyEnable).ToString());
             this.comboBoxAdvancedSetupTestCallSafetyEnable.SelectedItem = Test_callsafety_Enable.ToString();
             //TEST SHIPS CALL TO SAFETY Power
 
             bool TestCallSafetyPower = (bool)DM.GetData(DataManager.DataManagerID.TestCallSafetyPower);
             // Test call Safety Power.
-            GALVORIO12Utility.TestCallSafetyPower Test_callsafety_Power = (GALVORIO12Utility.TestCallSafetyPower)Enum.Parse(typeof(GALVORIO12Utility.TestCallSafetyPower), Convert.ToInt32(TestCallSafetyPower).ToString());
+            YCE12Utility.TestCallSafetyPower Test_callsafety_Power = (YCE12Utility.TestCallSafetyPower)Enum.Parse(typeof(YCE12Utility.TestCallSafetyPower), Convert.ToInt32(TestCallSafetyPower).ToString());
             this.comboBoxAdvancedSetupTestCallSafetyPower.SelectedItem = Test_callsafety_Power.ToString();
             //TEST SHIPS CALL TO ROUTINE Enable
 
             bool TestCallRoutineEnable = (bool)DM.GetData(DataManager.DataManagerID.TestCallRoutineEnable);
             // Test call Routine Enable.
-            GALVORIO12Utility.TestCallRoutineEnable Test_callroutine_Enable = (GALVORIO12Utility.TestCallRoutineEnable)Enum.Parse(typeof(GALVORIO12Utility.TestCallRoutineEnable), Convert.ToInt32(TestCallRoutineEnable).ToString());
+            YCE12Utility.TestCallRoutineEnable Test_callroutine_Enable = (YCE12Utility.TestCallRoutineEnable)Enum.Parse(typeof(YCE12Utility.TestCallRoutineEnable), Convert.ToInt32(TestCallRoutineEnable).ToString());
             this.comboBoxAdvancedSetupTestCallRoutineEnable.SelectedItem = Test_callroutine_Enable.ToString();
             //TEST SHIPS CALL TO ROUTINE Power
 
             bool TestCallRoutinePower = (bool)DM.GetData(DataManager.DataManagerID.TestCallRoutinePower);
             // Test call Routine Power.
-            GALVORIO12Utility.TestCallRoutinePower Test_callroutine_Power = (GALVORIO12Utility.TestCallRoutinePower)Enum.Parse(typeof(GALVORIO12Utility.TestCallRoutinePower), Convert.ToInt32(TestCallRoutinePower).ToString());
+            YCE12Utility.TestCallRoutinePower Test_callroutine_Power = (YCE12Utility.TestCallRoutinePower)Enum.Parse(typeof(YCE12Utility.TestCallRoutinePower), Convert.ToInt32(TestCallRoutinePower).ToString());
             this.comboBoxAdvancedSetupTestCallRoutinePower.SelectedItem = Test_callroutine_Power.ToString();
 
             // The identity number is stored as a string and shown as is. The cast throws if the
@@ -327,13 +327,13 @@ namespace TALDATIA
             bool IF_Fixed = (bool)DM.GetData(DataManager.DataManagerID.IndividualReplyMenu);
             // The reply menu option is stored as a bool as well, and takes the same 0/1 to
             // enum-name route into its combo box.
-            GALVORIO12Utility.IndividualReplyMenu Individual_Reply_Menu = (GALVORIO12Utility.IndividualReplyMenu)System.Enum.Parse(typeof(GALVORIO12Utility.IndividualReplyMenu), Convert.ToInt32(IF_Fixed).ToString());
+            YCE12Utility.IndividualReplyMenu Individual_Reply_Menu = (YCE12Utility.IndividualReplyMenu)System.Enum.Parse(typeof(YCE12Utility.IndividualReplyMenu), Convert.ToInt32(IF_Fixed).ToString());
             this.comboBoxAdvancedSetupIndividualReplyMenu.SelectedItem = Individual_Reply_Menu.ToString();
             //INDIVIDUAL CALL ACK Menu Enable
             bool IB_Fixed = (bool)DM.GetData(DataManager.DataManagerID.IndividualACKMenu);
             // The acknowledgement menu option uses the same mapping. No handler for it, or for the
             // reply menu, appears on this page.
-            GALVORIO12Utility.IndividualACKMenu Individual_ACK_Menu = (GALVORIO12Utility.IndividualACKMenu)System.Enum.Parse(typeof(GALVORIO12Utility.IndividualACKMenu), Convert.ToInt32(IB_Fixed).ToString());
+            YCE12Utility.IndividualACKMenu Individual_ACK_Menu = (YCE12Utility.IndividualACKMenu)System.Enum.Parse(typeof(YCE12Utility.IndividualACKMenu), Convert.ToInt32(IB_Fixed).ToString());
             this.comboBoxAdvancedSetupIndividualACKMenu.SelectedItem = Individual_ACK_Menu.ToString();
 
             // Clear the flag only after every control is filled, so that from here on only user
@@ -376,7 +376,7 @@ namespace TALDATIA
                 return;
 
             // Write to the same DataManager that Refresh reads from.
-            DataManager DM = GALVORIO12Utility.GetDataManager();
+            DataManager DM = YCE12Utility.GetDataManager();
 
             // The item is read as a string. An item of another type, or no selection at all, gives
             // null, and Enum.Parse throws on null.
@@ -386,7 +386,7 @@ namespace TALDATIA
             // Convert.ToBoolean on an enum gives false for value 0 and true for any other value.
             // For example, the name of the member valued 1 gives true. A name that is not a member
             // of the enum makes Enum.Parse throw.
-            bool AllSipsCallDistressEnable = Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.ALLShipsCallDistressEnable), itemName));
+            bool AllSipsCallDistressEnable = Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.ALLShipsCallDistressEnable), itemName));
             // Each change is stored the moment it is selected. No batch or apply step exists on
             // this page, which is why CheckData has nothing to check.
             DM.SetData(DataManager.DataManagerID.ALLShipCallDistressEnable, AllSipsCallDistressEnable);
@@ -400,12 +400,12 @@ namespace TALDATIA
             if (this._Initializing == true)
                 return;
 
-            DataManager DM = GALVORIO12Utility.GetDataManager();
+            DataManager DM = YCE12Utility.GetDataManager();
 
             string itemName = this.comboBoxAdvancedSetupAllShipsCallDistressPower.SelectedItem as string;
 
             // Enum name to bool, stored under the Distress Power ID for the all-ships call.
-            bool AllSipsCallDistressPower = Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.ALLShipsCallDistressPower), itemName));
+            bool AllSipsCallDistressPower = Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.ALLShipsCallDistressPower), itemName));
             DM.SetData(DataManager.DataManagerID.ALLShipCallDistressPower, AllSipsCallDistressPower);
         }
         #endregion
@@ -417,12 +417,12 @@ namespace TALDATIA
             if (this._Initializing == true)
                 return;
 
-            DataManager DM = GALVORIO12Utility.GetDataManager();
+            DataManager DM = YCE12Utility.GetDataManager();
 
             string itemName = this.comboBoxAdvancedSetupAllShipsCallUrgencyEnable.SelectedItem as string;
 
             // Enum name to bool for all-ships Urgency Enable.
-            bool AllSipsCallUrgencyEnable = Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.ALLShipsCallUrgencyEnable), itemName));
+            bool AllSipsCallUrgencyEnable = Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.ALLShipsCallUrgencyEnable), itemName));
             DM.SetData(DataManager.DataManagerID.ALLShipCallUrgencyEnable, AllSipsCallUrgencyEnable);
         }
         #endregion
@@ -434,12 +434,12 @@ namespace TALDATIA
             if (this._Initializing == true)
                 return;
 
-            DataManager DM = GALVORIO12Utility.GetDataManager();
+            DataManager DM = YCE12Utility.GetDataManager();
 
             string itemName = this.comboBoxAdvancedSetupAllShipsCallUrgencyPower.SelectedItem as string;
 
             // Enum name to bool for all-ships Urgency Power.
-            bool AllSipsCallUrgencyPower = Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.ALLShipsCallUrgencyPower), itemName));
+            bool AllSipsCallUrgencyPower = Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.ALLShipsCallUrgencyPower), itemName));
             DM.SetData(DataManager.DataManagerID.ALLShipCallUrgencyPower, AllSipsCallUrgencyPower);
         }
         #endregion
@@ -451,12 +451,12 @@ namespace TALDATIA
             if (this._Initializing == true)
                 return;
 
-            DataManager DM = GALVORIO12Utility.GetDataManager();
+            DataManager DM = YCE12Utility.GetDataManager();
 
             string itemName = this.comboBoxAdvancedSetupAllShipsCallSafetyEnable.SelectedItem as string;
 
             // Enum name to bool for all-ships Safety Enable.
-            bool AllSipsCallSafetyEnable = Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.ALLShipsCallSafetyEnable), itemName));
+            bool AllSipsCallSafetyEnable = Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.ALLShipsCallSafetyEnable), itemName));
             DM.SetData(DataManager.DataManagerID.ALLShipCallSafetyEnable, AllSipsCallSafetyEnable);
         }
         #endregion
@@ -468,12 +468,12 @@ namespace TALDATIA
             if (this._Initializing == true)
                 return;
 
-            DataManager DM = GALVORIO12Utility.GetDataManager();
+            DataManager DM = YCE12Utility.GetDataManager();
 
             string itemName = this.comboBoxAdvancedSetupAllShipsCallSafetyPower.SelectedItem as string;
 
             // Enum name to bool for all-ships Safety Power.
-            bool AllSipsCallSafetyPower = Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.ALLShipsCallSafetyPower), itemName));
+            bool AllSipsCallSafetyPower = Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.ALLShipsCallSafetyPower), itemName));
             DM.SetData(DataManager.DataManagerID.ALLShipCallSafetyPower, AllSipsCallSafetyPower);
         }
         #endregion
@@ -485,12 +485,12 @@ namespace TALDATIA
             if (this._Initializing == true)
                 return;
 
-            DataManager DM = GALVORIO12Utility.GetDataManager();
+            DataManager DM = YCE12Utility.GetDataManager();
 
             string itemName = this.comboBoxAdvancedSetupAllShipsCallRoutineEnable.SelectedItem as string;
 
             // Enum name to bool for all-ships Routine Enable.
-            bool AllSipsCallRoutineEnable = Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.ALLShipsCallRoutineEnable), itemName));
+            bool AllSipsCallRoutineEnable = Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.ALLShipsCallRoutineEnable), itemName));
             DM.SetData(DataManager.DataManagerID.ALLShipCallRoutineEnable, AllSipsCallRoutineEnable);
         }
         #endregion
@@ -502,12 +502,12 @@ namespace TALDATIA
             if (this._Initializing == true)
                 return;
 
-            DataManager DM = GALVORIO12Utility.GetDataManager();
+            DataManager DM = YCE12Utility.GetDataManager();
 
             string itemName = this.comboBoxAdvancedSetupAllShipsCallRoutinePower.SelectedItem as string;
 
             // Enum name to bool for all-ships Routine Power.
-            bool AllSipsCallRoutinePower = Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.ALLShipsCallRoutinePower), itemName));
+            bool AllSipsCallRoutinePower = Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.ALLShipsCallRoutinePower), itemName));
             DM.SetData(DataManager.DataManagerID.ALLShipCallRoutinePower, AllSipsCallRoutinePower);
         }
         #endregion
@@ -522,13 +522,13 @@ namespace TALDATIA
             if (this._Initializing == true)
                 return;
 
-            DataManager DM = GALVORIO12Utility.GetDataManager();
+            DataManager DM = YCE12Utility.GetDataManager();
 
             string itemName = this.comboBoxAdvancedSetupIndividualCallDistressEnable.SelectedItem as string;
 
             // Enum name to bool for individual Distress Enable. The enum type and the
             // DataManagerID must name the same setting.
-            bool IndividualCallDistressEnable = Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.IndividualCallDistressEnable), itemName));
+            bool IndividualCallDistressEnable = Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.IndividualCallDistressEnable), itemName));
             DM.SetData(DataManager.DataManagerID.IndividualCallDistressEnable, IndividualCallDistressEnable);
         }
         #endregion
@@ -540,12 +540,12 @@ namespace TALDATIA
             if (this._Initializing == true)
                 return;
 
-            DataManager DM = GALVORIO12Utility.GetDataManager();
+            DataManager DM = YCE12Utility.GetDataManager();
 
             string itemName = this.comboBoxAdvancedSetupIndividualCallDistressPower.SelectedItem as string;
 
             // Enum name to bool for individual Distress Power.
-            bool IndividualCallDistressPower = Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.IndividualCallDistressPower), itemName));
+            bool IndividualCallDistressPower = Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.IndividualCallDistressPower), itemName));
             DM.SetData(DataManager.DataManagerID.IndividualCallDistressPower, IndividualCallDistressPower);
         }
         #endregion
@@ -557,12 +557,12 @@ namespace TALDATIA
             if (this._Initializing == true)
                 return;
 
-            DataManager DM = GALVORIO12Utility.GetDataManager();
+            DataManager DM = YCE12Utility.GetDataManager();
 
             string itemName = this.comboBoxAdvancedSetupIndividualCallUrgencyEnable.SelectedItem as string;
 
             // Enum name to bool for individual Urgency Enable.
-            bool IndividualCallUrgencyEnable = Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.IndividualCallUrgencyEnable), itemName));
+            bool IndividualCallUrgencyEnable = Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.IndividualCallUrgencyEnable), itemName));
             DM.SetData(DataManager.DataManagerID.IndividualCallUrgencyEnable, IndividualCallUrgencyEnable);
         }
         #endregion
@@ -574,12 +574,12 @@ namespace TALDATIA
             if (this._Initializing == true)
                 return;
 
-            DataManager DM = GALVORIO12Utility.GetDataManager();
+            DataManager DM = YCE12Utility.GetDataManager();
 
             string itemName = this.comboBoxAdvancedSetupIndividualCallUrgencyPower.SelectedItem as string;
 
             // Enum name to bool for individual Urgency Power.
-            bool IndividualCallUrgencyPower = Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.IndividualCallUrgencyPower), itemName));
+            bool IndividualCallUrgencyPower = Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.IndividualCallUrgencyPower), itemName));
             DM.SetData(DataManager.DataManagerID.IndividualCallUrgencyPower, IndividualCallUrgencyPower);
         }
         #endregion
@@ -591,12 +591,12 @@ namespace TALDATIA
             if (this._Initializing == true)
                 return;
 
-            DataManager DM = GALVORIO12Utility.GetDataManager();
+            DataManager DM = YCE12Utility.GetDataManager();
 
             string itemName = this.comboBoxAdvancedSetupIndividualCallSafetyEnable.SelectedItem as string;
 
             // Enum name to bool for individual Safety Enable.
-            bool IndividualCallSafetyEnable = Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.IndividualCallSafetyEnable), itemName));
+            bool IndividualCallSafetyEnable = Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.IndividualCallSafetyEnable), itemName));
             DM.SetData(DataManager.DataManagerID.IndividualCallSafetyEnable, IndividualCallSafetyEnable);
         }
         #endregion
@@ -608,12 +608,12 @@ namespace TALDATIA
             if (this._Initializing == true)
                 return;
 
-            DataManager DM = GALVORIO12Utility.GetDataManager();
+            DataManager DM = YCE12Utility.GetDataManager();
 
             string itemName = this.comboBoxAdvancedSetupIndividualCallSafetyPower.SelectedItem as string;
 
             // Enum name to bool for individual Safety Power.
-            bool IndividualCallSafetyPower = Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.IndividualCallSafetyPower), itemName));
+            bool IndividualCallSafetyPower = Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.IndividualCallSafetyPower), itemName));
             DM.SetData(DataManager.DataManagerID.IndividualCallSafetyPower, IndividualCallSafetyPower);
         }
         #endregion
@@ -625,12 +625,12 @@ namespace TALDATIA
             if (this._Initializing == true)
                 return;
 
-            DataManager DM = GALVORIO12Utility.GetDataManager();
+            DataManager DM = YCE12Utility.GetDataManager();
 
             string itemName = this.comboBoxAdvancedSetupIndividualCallRoutineEnable.SelectedItem as string;
 
             // Enum name to bool for individual Routine Enable.
-            bool IndividualCallRoutineEnable = Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.IndividualCallRoutineEnable), itemName));
+            bool IndividualCallRoutineEnable = Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.IndividualCallRoutineEnable), itemName));
             DM.SetData(DataManager.DataManagerID.IndividualCallRoutineEnable, IndividualCallRoutineEnable);
         }
         #endregion

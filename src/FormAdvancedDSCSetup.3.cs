@@ -23,7 +23,7 @@ namespace TALDATIA
 
 			// The store is looked up on every change rather than kept in a field, so each handler
 			// writes to whatever instance the utility returns at that moment.
-			DataManager dataManager = GALVORIO12Utility.GetDataManager();
+			DataManager dataManager = YCE12Utility.GetDataManager();
 
             // The as cast gives null instead of throwing when the item is not a string. The null
             // then causes the failure inside Enum.Parse on the next line.
@@ -32,7 +32,7 @@ namespace TALDATIA
             // the text is not a member name it throws ArgumentException, and if SelectedItem is
             // null or not a string it throws ArgumentNullException. The combo items must therefore
             // stay exactly the member names and must not be translated display text.
-            bool isHigh = System.Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.IndividualCallRoutinePower), stringValue));
+            bool isHigh = System.Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.IndividualCallRoutinePower), stringValue));
 
 			// The value is written to the shared store right away, so there is no separate apply
 			// or cancel step on this form. Each Enable or Power setting is a single flag stored
@@ -46,12 +46,12 @@ namespace TALDATIA
             // selection yet, and parsing would throw.
             if (_Initializing) return;
 
-			DataManager dataManager = GALVORIO12Utility.GetDataManager();
+			DataManager dataManager = YCE12Utility.GetDataManager();
 
             string stringValue = comboBoxAdvancedSetupGroupCallDistressEnable.SelectedItem as string;
             // False means the call type is disabled for this priority, and the flag comes from the
             // zero or nonzero value of the GroupCallDistressEnable member.
-            bool isEnable = System.Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.GroupCallDistressEnable), stringValue));
+            bool isEnable = System.Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.GroupCallDistressEnable), stringValue));
 
 			dataManager.SetData(DataManager.DataManagerID.GroupCallDistressEnable, isEnable);
         }
@@ -62,12 +62,12 @@ namespace TALDATIA
             // call type that is disabled.
             if (_Initializing) return;
 
-			DataManager dataManager = GALVORIO12Utility.GetDataManager();
+			DataManager dataManager = YCE12Utility.GetDataManager();
 
             string stringValue = comboBoxAdvancedSetupGroupCallDistressPower.SelectedItem as string;
             // Only the zero or nonzero value of the GroupCallDistressPower member decides the
             // stored power flag. The enum's member order has no effect.
-            bool isHigh = System.Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.GroupCallDistressPower), stringValue));
+            bool isHigh = System.Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.GroupCallDistressPower), stringValue));
 
 			dataManager.SetData(DataManager.DataManagerID.GroupCallDistressPower, isHigh);
         }
@@ -76,10 +76,10 @@ namespace TALDATIA
         {
             if (_Initializing) return;
 
-			DataManager dataManager = GALVORIO12Utility.GetDataManager();
+			DataManager dataManager = YCE12Utility.GetDataManager();
 
             string stringValue = comboBoxAdvancedSetupGroupCallUrgencyEnable.SelectedItem as string;
-            bool isEnable = System.Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.GroupCallUrgencyEnable), stringValue));
+            bool isEnable = System.Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.GroupCallUrgencyEnable), stringValue));
 
 			dataManager.SetData(DataManager.DataManagerID.GroupCallUrgencyEnable, isEnable);
         }
@@ -88,10 +88,10 @@ namespace TALDATIA
         {
             if (_Initializing) return;
 
-			DataManager dataManager = GALVORIO12Utility.GetDataManager();
+			DataManager dataManager = YCE12Utility.GetDataManager();
 
             string stringValue = comboBoxAdvancedSetupGroupCallUrgencyPower.SelectedItem as string;
-            bool isHigh = System.Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.GroupCallUrgencyPower), stringValue));
+            bool isHigh = System.Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.GroupCallUrgencyPower), stringValue));
 
 			dataManager.SetData(DataManager.DataManagerID.GroupCallUrgencyPower, isHigh);
         }
@@ -100,10 +100,10 @@ namespace TALDATIA
         {
             if (_Initializing) return;
 
-			DataManager dataManager = GALVORIO12Utility.GetDataManager();
+			DataManager dataManager = YCE12Utility.GetDataManager();
 
             string stringValue = comboBoxAdvancedSetupGroupCallSafetyEnable.SelectedItem as string;
-            bool isEnable = System.Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.GroupCallSafetyEnable), stringValue));
+            bool isEnable = System.Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.GroupCallSafetyEnable), stringValue));
 
 			dataManager.SetData(DataManager.DataManagerID.GroupCallSafetyEnable, isEnable);
         }
@@ -112,10 +112,10 @@ namespace TALDATIA
         {
             if (_Initializing) return;
 
-			DataManager dataManager = GALVORIO12Utility.GetDataManager();
+			DataManager dataManager = YCE12Utility.GetDataManager();
 
             string stringValue = comboBoxAdvancedSetupGroupCallSafetyPower.SelectedItem as string;
-            bool isHigh = System.Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.GroupCallSafetyPower), stringValue));
+            bool isHigh = System.Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.GroupCallSafetyPower), stringValue));
 
 			dataManager.SetData(DataManager.DataManagerID.GroupCallSafetyPower, isHigh);
         }
@@ -124,12 +124,12 @@ namespace TALDATIA
         {
             if (_Initializing) return;
 
-			DataManager dataManager = GALVORIO12Utility.GetDataManager();
+			DataManager dataManager = YCE12Utility.GetDataManager();
 
             string stringValue = comboBoxAdvancedSetupGroupCallRoutineEnable.SelectedItem as string;
             // A false flag from the zero-valued member disables routine group calls. Any other
             // member enables them.
-            bool isEnable = System.Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.GroupCallRoutineEnable), stringValue));
+            bool isEnable = System.Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.GroupCallRoutineEnable), stringValue));
 
 			dataManager.SetData(DataManager.DataManagerID.GroupCallRoutineEnable, isEnable);
         }
@@ -138,12 +138,12 @@ namespace TALDATIA
         {
             if (_Initializing) return;
 
-			DataManager dataManager = GALVORIO12Utility.GetDataManager();
+			DataManager dataManager = YCE12Utility.GetDataManager();
 
             string stringValue = comboBoxAdvancedSetupGroupCallRoutinePower.SelectedItem as string;
             // Like every power handler here, the stored value means high power when the member is
             // nonzero and low power when it is zero.
-            bool isHigh = System.Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.GroupCallRoutinePower), stringValue));
+            bool isHigh = System.Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.GroupCallRoutinePower), stringValue));
 
 			dataManager.SetData(DataManager.DataManagerID.GroupCallRoutinePower, isHigh);
         }
@@ -152,12 +152,12 @@ namespace TALDATIA
         {
             if (_Initializing) return;
 
-			DataManager dataManager = GALVORIO12Utility.GetDataManager();
+			DataManager dataManager = YCE12Utility.GetDataManager();
 
             string stringValue = comboBoxAdvancedSetupPositionRequestCallDistressEnable.SelectedItem as string;
             // Position request distress enable follows the same rule: a zero-valued member means
             // disabled and a nonzero one means enabled.
-            bool isEnable = System.Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.PositionRequestCallDistressEnable), stringValue));
+            bool isEnable = System.Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.PositionRequestCallDistressEnable), stringValue));
 
 			dataManager.SetData(DataManager.DataManagerID.PositionRequestCallDistressEnable, isEnable);
         }
@@ -166,10 +166,10 @@ namespace TALDATIA
         {
 			if (_Initializing) return;
 
-			DataManager dataManager = GALVORIO12Utility.GetDataManager();
+			DataManager dataManager = YCE12Utility.GetDataManager();
 
 			string stringValue = comboBoxAdvancedSetupPositionRequestCallDistressPower.SelectedItem as string;
-			bool isHigh = System.Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.PositionRequestCallDistressPower), stringValue));
+			bool isHigh = System.Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.PositionRequestCallDistressPower), stringValue));
 
 			dataManager.SetData(DataManager.DataManagerID.PositionRequestCallDistressPower, isHigh);
         }
@@ -178,10 +178,10 @@ namespace TALDATIA
         {
 			if (_Initializing) return;
 
-			DataManager dataManager = GALVORIO12Utility.GetDataManager();
+			DataManager dataManager = YCE12Utility.GetDataManager();
 
 			string stringValue = comboBoxAdvancedSetupPositionRequestCallUrgencyEnable.SelectedItem as string;
-            bool isEnable = System.Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.PositionRequestCallUrgencyEnable), stringValue));
+            bool isEnable = System.Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.PositionRequestCallUrgencyEnable), stringValue));
 
 			dataManager.SetData(DataManager.DataManagerID.PositionRequestCallUrgencyEnable, isEnable);
         }
@@ -194,12 +194,12 @@ namespace TALDATIA
         {
 			if (_Initializing) return;
 
-			DataManager dataManager = GALVORIO12Utility.GetDataManager();
+			DataManager dataManager = YCE12Utility.GetDataManager();
 
 			// The control read here and the ID written below both use Urgency, whatever spelling
 			// the method name uses.
 			string stringValue = comboBoxAdvancedSetupPositionRequestCallUrgencyPower.SelectedItem as string;
-            bool isHigh = System.Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.PositionRequestCallUrgencyPower), stringValue));
+            bool isHigh = System.Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.PositionRequestCallUrgencyPower), stringValue));
 
 			dataManager.SetData(DataManager.DataManagerID.PositionRequestCallUrgencyPower, isHigh);
         }
@@ -208,10 +208,10 @@ namespace TALDATIA
         {
 			if (_Initializing) return;
 
-			DataManager dataManager = GALVORIO12Utility.GetDataManager();
+			DataManager dataManager = YCE12Utility.GetDataManager();
 
 			string stringValue = comboBoxAdvancedSetupPositionRequestCallSafetyEnable.SelectedItem as string;
-            bool isEnable = System.Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.PositionRequestCallSafetyEnable), stringValue));
+            bool isEnable = System.Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.PositionRequestCallSafetyEnable), stringValue));
 
 			dataManager.SetData(DataManager.DataManagerID.PositionRequestCallSafetyEnable, isEnable);
         }
@@ -220,12 +220,12 @@ namespace TALDATIA
         {
 			if (_Initializing) return;
 
-			DataManager dataManager = GALVORIO12Utility.GetDataManager();
+			DataManager dataManager = YCE12Utility.GetDataManager();
 
 			string stringValue = comboBoxAdvancedSetupPositionRequestCallSafetyPower.SelectedItem as string;
             // The PositionRequestCallSafetyPower member is reduced to a flag in the same way as
             // for the other call types.
-            bool isHigh = System.Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.PositionRequestCallSafetyPower), stringValue));
+            bool isHigh = System.Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.PositionRequestCallSafetyPower), stringValue));
 
 			dataManager.SetData(DataManager.DataManagerID.PositionRequestCallSafetyPower, isHigh);
         }
@@ -234,10 +234,10 @@ namespace TALDATIA
         {
 			if (_Initializing) return;
 
-			DataManager dataManager = GALVORIO12Utility.GetDataManager();
+			DataManager dataManager = YCE12Utility.GetDataManager();
 
 			string stringValue = comboBoxAdvancedSetupPositionRequestCallRoutineEnable.SelectedItem as string;
-            bool isEnable = System.Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.PositionRequestCallRoutineEnable), stringValue));
+            bool isEnable = System.Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.PositionRequestCallRoutineEnable), stringValue));
 
 			dataManager.SetData(DataManager.DataManagerID.PositionRequestCallRoutineEnable, isEnable);
         }
@@ -246,10 +246,10 @@ namespace TALDATIA
         {
 			if (_Initializing) return;
 
-			DataManager dataManager = GALVORIO12Utility.GetDataManager();
+			DataManager dataManager = YCE12Utility.GetDataManager();
 
 			string stringValue = comboBoxAdvancedSetupPositionRequestCallRoutinePower.SelectedItem as string;
-            bool isHigh = System.Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.PositionRequestCallRoutinePower), stringValue));
+            bool isHigh = System.Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.PositionRequestCallRoutinePower), stringValue));
 
 			dataManager.SetData(DataManager.DataManagerID.PositionRequestCallRoutinePower, isHigh);
         }
@@ -258,12 +258,12 @@ namespace TALDATIA
         {
 			if (_Initializing) return;
 
-			DataManager dataManager = GALVORIO12Utility.GetDataManager();
+			DataManager dataManager = YCE12Utility.GetDataManager();
 
 			string stringValue = comboBoxAdvancedSetupPositionReportCallDistressEnable.SelectedItem as string;
             // Position report calls keep separate flags from position request calls and use
             // different IDs, even though both sets of flags are the same kind.
-            bool isEnable = System.Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.PositionReportCallDistressEnable), stringValue));
+            bool isEnable = System.Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.PositionReportCallDistressEnable), stringValue));
 
 			dataManager.SetData(DataManager.DataManagerID.PositionReportCallDistressEnable, isEnable);
         }
@@ -272,10 +272,10 @@ namespace TALDATIA
         {
 			if (_Initializing) return;
 
-			DataManager dataManager = GALVORIO12Utility.GetDataManager();
+			DataManager dataManager = YCE12Utility.GetDataManager();
 
 			string stringValue = comboBoxAdvancedSetupPositionReportCallDistressPower.SelectedItem as string;
-            bool isHigh = System.Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.PositionReportCallDistressPower), stringValue));
+            bool isHigh = System.Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.PositionReportCallDistressPower), stringValue));
 
 			dataManager.SetData(DataManager.DataManagerID.PositionReportCallDistressPower, isHigh);
         }
@@ -284,10 +284,10 @@ namespace TALDATIA
         {
 			if (_Initializing) return;
 
-			DataManager dataManager = GALVORIO12Utility.GetDataManager();
+			DataManager dataManager = YCE12Utility.GetDataManager();
 
 			string stringValue = comboBoxAdvancedSetupPositionReportCallUrgencyEnable.SelectedItem as string;
-            bool isEnable = System.Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.PositionReportCallUrgencyEnable), stringValue));
+            bool isEnable = System.Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.PositionReportCallUrgencyEnable), stringValue));
 
 			dataManager.SetData(DataManager.DataManagerID.PositionReportCallUrgencyEnable, isEnable);
         }
@@ -296,10 +296,10 @@ namespace TALDATIA
         {
 			if (_Initializing) return;
 
-			DataManager dataManager = GALVORIO12Utility.GetDataManager();
+			DataManager dataManager = YCE12Utility.GetDataManager();
 
 			string stringValue = comboBoxAdvancedSetupPositionReportCallUrgencyPower.SelectedItem as string;
-            bool isHigh = System.Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.PositionReportCallUrgencyPower), stringValue));
+            bool isHigh = System.Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.PositionReportCallUrgencyPower), stringValue));
 
 			dataManager.SetData(DataManager.DataManagerID.PositionReportCallUrgencyPower, isHigh);
         }
@@ -308,10 +308,10 @@ namespace TALDATIA
         {
 			if (_Initializing) return;
 
-			DataManager dataManager = GALVORIO12Utility.GetDataManager();
+			DataManager dataManager = YCE12Utility.GetDataManager();
 
 			string stringValue = comboBoxAdvancedSetupPositionReportCallSafetyEnable.SelectedItem as string;
-            bool isEnable = System.Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.PositionReportCallSafetyEnable), stringValue));
+            bool isEnable = System.Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.PositionReportCallSafetyEnable), stringValue));
 
 			dataManager.SetData(DataManager.DataManagerID.PositionReportCallSafetyEnable, isEnable);
         }
@@ -320,11 +320,11 @@ namespace TALDATIA
         {
 			if (_Initializing) return;
 
-			DataManager dataManager = GALVORIO12Utility.GetDataManager();
+			DataManager dataManager = YCE12Utility.GetDataManager();
 
 			string stringValue = comboBoxAdvancedSetupPositionReportCallSafetyPower.SelectedItem as string;
             // The stored PositionReportCallSafetyPower flag uses the same zero-means-low rule.
-            bool isHigh = System.Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.PositionReportCallSafetyPower), stringValue));
+            bool isHigh = System.Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.PositionReportCallSafetyPower), stringValue));
 
 			dataManager.SetData(DataManager.DataManagerID.PositionReportCallSafetyPower, isHigh);
         }
@@ -333,10 +333,10 @@ namespace TALDATIA
         {
 			if (_Initializing) return;
 
-			DataManager dataManager = GALVORIO12Utility.GetDataManager();
+			DataManager dataManager = YCE12Utility.GetDataManager();
 
 			string stringValue = comboBoxAdvancedSetupPositionReportCallRoutineEnable.SelectedItem as string;
-            bool isEnable = System.Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.PositionReportCallRoutineEnable), stringValue));
+            bool isEnable = System.Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.PositionReportCallRoutineEnable), stringValue));
 
 			dataManager.SetData(DataManager.DataManagerID.PositionReportCallRoutineEnable, isEnable);
         }
@@ -345,10 +345,10 @@ namespace TALDATIA
         {
 			if (_Initializing) return;
 
-			DataManager dataManager = GALVORIO12Utility.GetDataManager();
+			DataManager dataManager = YCE12Utility.GetDataManager();
 
 			string stringValue = comboBoxAdvancedSetupPositionReportCallRoutinePower.SelectedItem as string;
-            bool isHigh = System.Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.PositionReportCallRoutinePower), stringValue));
+            bool isHigh = System.Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.PositionReportCallRoutinePower), stringValue));
 
 			dataManager.SetData(DataManager.DataManagerID.PositionReportCallRoutinePower, isHigh);
         }
@@ -357,12 +357,12 @@ namespace TALDATIA
         {
 			if (_Initializing) return;
 
-			DataManager dataManager = GALVORIO12Utility.GetDataManager();
+			DataManager dataManager = YCE12Utility.GetDataManager();
 
 			string stringValue = comboBoxAdvancedSetupTestCallDistressEnable.SelectedItem as string;
             // Test call flags are stored for all four priorities, in the same way as the other
             // call types.
-            bool isEnable = System.Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.TestCallDistressEnable), stringValue));
+            bool isEnable = System.Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.TestCallDistressEnable), stringValue));
 
 			dataManager.SetData(DataManager.DataManagerID.TestCallDistressEnable, isEnable);
         }
@@ -371,12 +371,12 @@ namespace TALDATIA
         {
 			if (_Initializing) return;
 
-			DataManager dataManager = GALVORIO12Utility.GetDataManager();
+			DataManager dataManager = YCE12Utility.GetDataManager();
 
 			string stringValue = comboBoxAdvancedSetupTestCallDistressPower.SelectedItem as string;
             // The test call distress power flag is stored on its own and does not depend on the
             // enable flag beside it.
-            bool isHigh = System.Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.TestCallDistressPower), stringValue));
+            bool isHigh = System.Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.TestCallDistressPower), stringValue));
 
 			dataManager.SetData(DataManager.DataManagerID.TestCallDistressPower, isHigh);
         }
@@ -385,10 +385,10 @@ namespace TALDATIA
         {
 			if (_Initializing) return;
 
-			DataManager dataManager = GALVORIO12Utility.GetDataManager();
+			DataManager dataManager = YCE12Utility.GetDataManager();
 
 			string stringValue = comboBoxAdvancedSetupTestCallUrgencyEnable.SelectedItem as string;
-            bool isEnable = System.Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.TestCallUrgencyEnable), stringValue));
+            bool isEnable = System.Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.TestCallUrgencyEnable), stringValue));
 
 			dataManager.SetData(DataManager.DataManagerID.TestCallUrgencyEnable, isEnable);
         }
@@ -397,10 +397,10 @@ namespace TALDATIA
         {
 			if (_Initializing) return;
 
-			DataManager dataManager = GALVORIO12Utility.GetDataManager();
+			DataManager dataManager = YCE12Utility.GetDataManager();
 
 			string stringValue = comboBoxAdvancedSetupTestCallUrgencyPower.SelectedItem as string;
-            bool isHigh = System.Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.TestCallUrgencyPower), stringValue));
+            bool isHigh = System.Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.TestCallUrgencyPower), stringValue));
 
 			dataManager.SetData(DataManager.DataManagerID.TestCallUrgencyPower, isHigh);
         }
@@ -409,10 +409,10 @@ namespace TALDATIA
         {
 			if (_Initializing) return;
 
-			DataManager dataManager = GALVORIO12Utility.GetDataManager();
+			DataManager dataManager = YCE12Utility.GetDataManager();
 
 			string stringValue = comboBoxAdvancedSetupTestCallSafetyEnable.SelectedItem as string;
-            bool isEnable = System.Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.TestCallSafetyEnable), stringValue));
+            bool isEnable = System.Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.TestCallSafetyEnable), stringValue));
 
 			dataManager.SetData(DataManager.DataManagerID.TestCallSafetyEnable, isEnable);
         }
@@ -421,10 +421,10 @@ namespace TALDATIA
         {
 			if (_Initializing) return;
 
-			DataManager dataManager = GALVORIO12Utility.GetDataManager();
+			DataManager dataManager = YCE12Utility.GetDataManager();
 
 			string stringValue = comboBoxAdvancedSetupTestCallSafetyPower.SelectedItem as string;
-            bool isHigh = System.Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.TestCallSafetyPower), stringValue));
+            bool isHigh = System.Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.TestCallSafetyPower), stringValue));
 
 			dataManager.SetData(DataManager.DataManagerID.TestCallSafetyPower, isHigh);
         }
@@ -433,10 +433,10 @@ namespace TALDATIA
         {
 			if (_Initializing) return;
 
-			DataManager dataManager = GALVORIO12Utility.GetDataManager();
+			DataManager dataManager = YCE12Utility.GetDataManager();
 
 			string stringValue = comboBoxAdvancedSetupTestCallRoutineEnable.SelectedItem as string;
-            bool isEnable = System.Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.TestCallRoutineEnable), stringValue));
+            bool isEnable = System.Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.TestCallRoutineEnable), stringValue));
 
 			dataManager.SetData(DataManager.DataManagerID.TestCallRoutineEnable, isEnable);
         }
@@ -445,12 +445,12 @@ namespace TALDATIA
         {
 			if (_Initializing) return;
 
-			DataManager dataManager = GALVORIO12Utility.GetDataManager();
+			DataManager dataManager = YCE12Utility.GetDataManager();
 
 			string stringValue = comboBoxAdvancedSetupTestCallRoutinePower.SelectedItem as string;
             // The TestCallRoutinePower enum, like the others, must keep a zero member for low
             // power and a nonzero member for high power.
-            bool isHigh = System.Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.TestCallRoutinePower), stringValue));
+            bool isHigh = System.Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.TestCallRoutinePower), stringValue));
 
 			dataManager.SetData(DataManager.DataManagerID.TestCallRoutinePower, isHigh);
         }
@@ -459,12 +459,12 @@ namespace TALDATIA
         {
 			if (_Initializing) return;
 
-			DataManager dataManager = GALVORIO12Utility.GetDataManager();
+			DataManager dataManager = YCE12Utility.GetDataManager();
 
 			string stringValue = comboBoxAdvancedSetupIndividualReplyMenu.SelectedItem as string;
             // The reply menu setting is stored as on or off. A zero-valued IndividualReplyMenu
             // member means off.
-            bool isOn = System.Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.IndividualReplyMenu), stringValue));
+            bool isOn = System.Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.IndividualReplyMenu), stringValue));
 
 			// The reply menu and acknowledge menu flags are stored independently, and neither
 			// handler reads or changes the other.
@@ -475,12 +475,12 @@ namespace TALDATIA
         {
 			if (_Initializing) return;
 
-			DataManager dataManager = GALVORIO12Utility.GetDataManager();
+			DataManager dataManager = YCE12Utility.GetDataManager();
 
 			string stringValue = comboBoxAdvancedSetupIndividualACKMenu.SelectedItem as string;
             // The acknowledge menu uses the same zero-means-off rule, applied to
             // IndividualACKMenu.
-            bool isOn = System.Convert.ToBoolean(Enum.Parse(typeof(GALVORIO12Utility.IndividualACKMenu), stringValue));
+            bool isOn = System.Convert.ToBoolean(Enum.Parse(typeof(YCE12Utility.IndividualACKMenu), stringValue));
 
 			dataManager.SetData(DataManager.DataManagerID.IndividualACKMenu, isOn);
         }
@@ -494,242 +494,242 @@ namespace TALDATIA
         {
 			// Enter fires on both keyboard and mouse focus, so the hint appears before any value
 			// changes. It does not depend on _Initializing.
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupAllShipsCallDistressPower_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupAllShipsCallUrgencyEnable_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupAllShipsCallUrgencyPower_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupAllShipsCallSafetyEnable_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupAllShipsCallSafetyPower_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupAllShipsCallRoutineEnable_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupAllShipsCallRoutinePower_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupIndividualCallDistressEnable_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupIndividualCallDistressPower_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupIndividualCallUrgencyEnable_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupIndividualCallUrgencyPower_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupIndividualCallSafetyEnable_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupIndividualCallSafetyPower_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupIndividualCallRoutineEnable_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupIndividualCallRoutinePower_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupGroupCallDistressEnable_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupGroupCallDistressPower_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupGroupCallUrgencyEnable_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupGroupCallUrgencyPower_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupGroupCallSafetyEnable_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupGroupCallSafetyPower_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupGroupCallRoutineEnable_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupGroupCallRoutinePower_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupPositionRequestCallDistressEnable_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupPositionRequestCallDistressPower_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupPositionRequestCallUrgencyEnable_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupPositionRequestCallUrgencyPower_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupPositionRequestCallSafetyEnable_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupPositionRequestCallSafetyPower_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupPositionRequestCallRoutineEnable_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupPositionRequestCallRoutinePower_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupPositionReportCallDistressEnable_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupPositionReportCallDistressPower_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupPositionReportCallUrgencyEnable_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupPositionReportCallUrgencyPower_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupPositionReportCallSafetyEnable_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupPositionReportCallSafetyPower_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupPositionReportCallRoutineEnable_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupPositionReportCallRoutinePower_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupTestCallDistressEnable_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupTestCallDistressPower_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupTestCallUrgencyEnable_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupTestCallUrgencyPower_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupTestCallSafetyEnable_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupTestCallSafetyPower_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupTestCallRoutineEnable_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         private void comboBoxAdvancedSetupTestCallRoutinePower_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         /// <summary>
@@ -738,7 +738,7 @@ namespace TALDATIA
         /// </summary>
         private void buttonAdvancedSetupDSCSetup2DataClearIndividualDirectory_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status65);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status65);
         }
 
         /// <summary>
@@ -746,26 +746,26 @@ namespace TALDATIA
         /// </summary>
         private void buttonAdvancedSetupDSCSetup2DataClearGroupDirectory_Enter(object sender, System.EventArgs e)
         {
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status66);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status66);
         }
 
         private void userMMSITextBoxAdvancedSetupDSCSetup2MMSI_Enter(object sender, System.EventArgs e)
         {
 			// The MMSI text box has its own hint, Status12, which is separate from the data-clear
 			// buttons.
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status12);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status12);
         }
 
         private void buttonAdvancedSetupDSCSetup2DataClearMMSI_Enter(object sender, System.EventArgs e)
         {
 			// The MMSI clear button uses Status67.
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status67);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status67);
         }
 
         private void buttonAdvancedSetupDSCSetup2DataClearALLClear_Enter(object sender, System.EventArgs e)
         {
 			// The button that clears all data uses Status68.
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status68);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status68);
         }
 
 		/// <summary>
@@ -773,12 +773,12 @@ namespace TALDATIA
 		/// </summary>
 		private void comboBoxAdvancedSetupIndividualReplyMenu_Enter(object sender, EventArgs e)
 		{
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
 		}
 
 		private void comboBoxAdvancedSetupIndividualACKMessageMenu_Enter(object sender, EventArgs e)
 		{
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
 		}
 
 		/// <summary>
@@ -786,7 +786,7 @@ namespace TALDATIA
 		/// </summary>
 		private void comboBoxAdvancedSetupPOSRequestMenu_Enter(object sender, EventArgs e)
 		{
-			GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
 		}
 
         private void userMMSITextBoxAdvancedSetupDSCSetup2MMSI_Leave(object sender, System.EventArgs e)

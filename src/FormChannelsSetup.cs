@@ -390,7 +390,7 @@ namespace TALDATIA
 		private ComboBox comboBoxChannelsSetupCHGroup3Preset1;
 		private Label labelChannelsSetupCHGroup3GroupName;
 		/// <summary>
-		/// 「基本」 「マルチ ワッチ」 ComboBox, whose keys come from GALVORIO12Utility.MultiWatch.
+		/// 「基本」 「マルチ ワッチ」 ComboBox, whose keys come from YCE12Utility.MultiWatch.
 		/// </summary>
 		private ComboBox comboBoxChannelsSetupMultiWatch;
 		private Label labelChannelsSetupMultiWatch;
@@ -414,7 +414,7 @@ namespace TALDATIA
 
 			// The constructor reads only the group names. The channel ComboBoxes are left unbound
 			// here and are filled by upDateChannelItem.
-			var dataManager = GALVORIO12Utility.GetDataManager();
+			var dataManager = YCE12Utility.GetDataManager();
 
 			// 「基本」 「スキャン モード」 ComboBox
 			comboBoxChannelsSetupSCANType.DisplayMember = "Value";
@@ -423,22 +423,22 @@ namespace TALDATIA
 			// with the Key/Value mapping already in place. A Dictionary is not an IList and cannot
 			// be a DataSource itself; the BindingSource wraps it, and each item becomes a
 			// KeyValuePair whose Key is SelectedValue and whose Value is the displayed text.
-			comboBoxChannelsSetupSCANType.DataSource = new System.Windows.Forms.BindingSource(GALVORIO12Utility.SCANType, null);
+			comboBoxChannelsSetupSCANType.DataSource = new System.Windows.Forms.BindingSource(YCE12Utility.SCANType, null);
 
 			// 「基本」 「スキャン 再開時間」 ComboBox
 			comboBoxChannelsSetupSCANResumeTime.DisplayMember = "Value";
 			comboBoxChannelsSetupSCANResumeTime.ValueMember = "Key";
-			comboBoxChannelsSetupSCANResumeTime.DataSource = new System.Windows.Forms.BindingSource(GALVORIO12Utility.SCANResumeTime, null);
+			comboBoxChannelsSetupSCANResumeTime.DataSource = new System.Windows.Forms.BindingSource(YCE12Utility.SCANResumeTime, null);
 
 			// 「基本」 「雑音跳ね返し モード 送信」 ComboBox
 			comboBoxChannelsSetupNoiseCancelTX.DisplayMember = "Value";
 			comboBoxChannelsSetupNoiseCancelTX.ValueMember = "Key";
-			comboBoxChannelsSetupNoiseCancelTX.DataSource = new System.Windows.Forms.BindingSource(GALVORIO12Utility.NoiseCancelTX, null);
+			comboBoxChannelsSetupNoiseCancelTX.DataSource = new System.Windows.Forms.BindingSource(YCE12Utility.NoiseCancelTX, null);
 
 			// 「基本」 「雑音跳ね返し レベル 受信」 ComboBox
 			Dictionary<int, string> noiseCancelRX = new Dictionary<int, string>();
-			noiseCancelRX.Add(noiseCancelOffValue, GALVORIO12Utility.NoiseCanccelRXOffStr);
-			foreach (var record in GALVORIO12Utility.NoiseCancelRXLevel)
+			noiseCancelRX.Add(noiseCancelOffValue, YCE12Utility.NoiseCanccelRXOffStr);
+			foreach (var record in YCE12Utility.NoiseCancelRXLevel)
 			{
 				// Dictionary.Add throws ArgumentException if NoiseCancelRXLevel already holds the
 				// key -1 or holds any key twice. The level keys must never include
@@ -454,32 +454,32 @@ namespace TALDATIA
 			// 「基本」 「ピッチ」 ComboBox
 			comboBoxChannelsSetupAFPitchCONT.DisplayMember = "Value";
 			comboBoxChannelsSetupAFPitchCONT.ValueMember = "Key";
-			comboBoxChannelsSetupAFPitchCONT.DataSource = new System.Windows.Forms.BindingSource(GALVORIO12Utility.AFPitchCONT, null);
+			comboBoxChannelsSetupAFPitchCONT.DataSource = new System.Windows.Forms.BindingSource(YCE12Utility.AFPitchCONT, null);
 
 			// 「基本」 「VOX」 ComboBox
 			comboBoxChannelsSetupVOX.DisplayMember = "Value";
 			comboBoxChannelsSetupVOX.ValueMember = "Key";
-			comboBoxChannelsSetupVOX.DataSource = new System.Windows.Forms.BindingSource(GALVORIO12Utility.VOX, null);
+			comboBoxChannelsSetupVOX.DataSource = new System.Windows.Forms.BindingSource(YCE12Utility.VOX, null);
 
 			// 「基本」 「VOXLEVEL」 ComboBox
 			comboBoxChannelsSetupVOXLEVEL.DisplayMember = "Value";
 			comboBoxChannelsSetupVOXLEVEL.ValueMember = "Key";
-			comboBoxChannelsSetupVOXLEVEL.DataSource = new System.Windows.Forms.BindingSource(GALVORIO12Utility.VOXLEVEL, null);
+			comboBoxChannelsSetupVOXLEVEL.DataSource = new System.Windows.Forms.BindingSource(YCE12Utility.VOXLEVEL, null);
 
 			// 「基本」 「VOX 遅延」 ComboBox
 			comboBoxChannelsSetupVOXDelayTime.DisplayMember = "Value";
 			comboBoxChannelsSetupVOXDelayTime.ValueMember = "Key";
-			comboBoxChannelsSetupVOXDelayTime.DataSource = new System.Windows.Forms.BindingSource(GALVORIO12Utility.VOXDelayTime, null);
+			comboBoxChannelsSetupVOXDelayTime.DataSource = new System.Windows.Forms.BindingSource(YCE12Utility.VOXDelayTime, null);
 
 			// 「基本」 「気象情報 アラート機能」 ComboBox
 			comboBoxChannelsSetupWeatherAlert.DisplayMember = "Value";
 			comboBoxChannelsSetupWeatherAlert.ValueMember = "Key";
-			comboBoxChannelsSetupWeatherAlert.DataSource = new System.Windows.Forms.BindingSource(GALVORIO12Utility.WeatherAlert, null);
+			comboBoxChannelsSetupWeatherAlert.DataSource = new System.Windows.Forms.BindingSource(YCE12Utility.WeatherAlert, null);
 
 			// 「基本」 「マルチ ワッチ」 ComboBox, bound the same way as the other general settings.
 			comboBoxChannelsSetupMultiWatch.DisplayMember = "Value";
 			comboBoxChannelsSetupMultiWatch.ValueMember = "Key";
-			comboBoxChannelsSetupMultiWatch.DataSource = new System.Windows.Forms.BindingSource(GALVORIO12Utility.MultiWatch, null);
+			comboBoxChannelsSetupMultiWatch.DataSource = new System.Windows.Forms.BindingSource(YCE12Utility.MultiWatch, null);
 
 			// グループ名
 			chGroupNameTextBoxChannelsSetupCHGroup1GroupName.Text = (string)dataManager.GetData(DataManager.DataManagerID.CHG1GroupName);
@@ -503,7 +503,7 @@ namespace TALDATIA
 		{
 			// Rebuilds all channel lists on every call. Each ComboBox is rebound to a new
 			// BindingSource, so the list reflects the current DataManager data.
-			var dataManager = GALVORIO12Utility.GetDataManager();
+			var dataManager = YCE12Utility.GetDataManager();
 
 			// EXP and RG Channel
 			var expChannels = (List<EXPChannelData>)dataManager.GetData(DataManager.DataManagerID.ListEXPChannels);

@@ -38,7 +38,7 @@ namespace TALDATIA
             this.Visible = true;
 
             // データ取得
-            DataManager manager = GALVORIO12Utility.GetDataManager();
+            DataManager manager = YCE12Utility.GetDataManager();
             List<RGChannelData> listChRGChannels
                 = (List<RGChannelData>)manager.GetData(DataManager.DataManagerID.ListRGChannels);
 
@@ -48,9 +48,9 @@ namespace TALDATIA
 
             // A missing group name gets the default format with its group number, so each header
             // always has text.
-            if(string.IsNullOrEmpty(ChGroup1Name)) ChGroup1Name = string.Format(GALVORIO12Utility.DefaultChGroupNameFormat,"1");
-            if(string.IsNullOrEmpty(ChGroup2Name)) ChGroup2Name = string.Format(GALVORIO12Utility.DefaultChGroupNameFormat,"2");
-            if(string.IsNullOrEmpty(ChGroup3Name)) ChGroup3Name = string.Format(GALVORIO12Utility.DefaultChGroupNameFormat,"3");
+            if(string.IsNullOrEmpty(ChGroup1Name)) ChGroup1Name = string.Format(YCE12Utility.DefaultChGroupNameFormat,"1");
+            if(string.IsNullOrEmpty(ChGroup2Name)) ChGroup2Name = string.Format(YCE12Utility.DefaultChGroupNameFormat,"2");
+            if(string.IsNullOrEmpty(ChGroup3Name)) ChGroup3Name = string.Format(YCE12Utility.DefaultChGroupNameFormat,"3");
 
             dataGridViewChannelsSetupRGCHGroup.Columns[columnChannelsSetupRGCHGroupChGroup1.Index].HeaderText = ChGroup1Name;
             dataGridViewChannelsSetupRGCHGroup.Columns[columnChannelsSetupRGCHGroupChGroup2.Index].HeaderText = ChGroup2Name;
@@ -78,15 +78,15 @@ namespace TALDATIA
                     = channelData.Index.ToString("D2");
 
                 if (channelData.ChGroup1Enable) row.Cells[columnChannelsSetupRGCHGroupChGroup1.Index].Value
-                    = GALVORIO12Resources.Checkmark;
+                    = YCE12Resources.Checkmark;
                 else row.Cells[columnChannelsSetupRGCHGroupChGroup1.Index].Value = null;
 
                 if (channelData.ChGroup2Enable) row.Cells[columnChannelsSetupRGCHGroupChGroup2.Index].Value
-                    = GALVORIO12Resources.Checkmark;
+                    = YCE12Resources.Checkmark;
                 else row.Cells[columnChannelsSetupRGCHGroupChGroup2.Index].Value = null;
 
                 if (channelData.ChGroup3Enable) row.Cells[columnChannelsSetupRGCHGroupChGroup3.Index].Value
-                    = GALVORIO12Resources.Checkmark;
+                    = YCE12Resources.Checkmark;
                 else row.Cells[columnChannelsSetupRGCHGroupChGroup3.Index].Value = null;
 
                 row.Cells[columnChannelsSetupRGCHGroupChGroup1.Index].Style.BackColor = Color.LightGray;
@@ -175,7 +175,7 @@ namespace TALDATIA
             if (_Initializing) return;
             if (e.RowIndex < 0) return;
 
-            DataManager manager = GALVORIO12Utility.GetDataManager();
+            DataManager manager = YCE12Utility.GetDataManager();
 
             if (e.ColumnIndex == columnChannelsSetupRGCHGroupChannelName.Index)
             {
@@ -244,7 +244,7 @@ namespace TALDATIA
         private void dataGridViewTextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
             // キー押下チェック
-            if (!GALVORIO12Utility.CheckInputChar(e.KeyChar))
+            if (!YCE12Utility.CheckInputChar(e.KeyChar))
             {
                 // 以外のキーの場合は、入力をキャンセルする
                 e.Handled = true;
@@ -266,7 +266,7 @@ namespace TALDATIA
             for (int i = 0; i < oldStr.Length; i++)
             {
                 char c = oldStr[i];
-                if (GALVORIO12Utility.CheckInputChar(c))
+                if (YCE12Utility.CheckInputChar(c))
                 {
                     str += c.ToString();
                 }

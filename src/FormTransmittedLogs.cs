@@ -40,7 +40,7 @@ namespace TALDATIA
             this.Visible = false;
             this.Visible = true;
 
-            DataManager dataMgr = GALVORIO12Utility.GetDataManager();
+            DataManager dataMgr = YCE12Utility.GetDataManager();
             List<TransmittedLogData> list = (List<TransmittedLogData>) dataMgr.GetData(DataManager.DataManagerID.TransmittedLogs);
             dataGridViewDSCLogDataTransmittedLogs.Rows.Clear();
 
@@ -128,7 +128,7 @@ namespace TALDATIA
             {
                 return;
             }
-            DataManager dataMgr = GALVORIO12Utility.GetDataManager();
+            DataManager dataMgr = YCE12Utility.GetDataManager();
             // Snapshot of the list before any entry is removed; afterWrite hands it back to the
             // DataManager if the write to the radio fails.
             this.beforeTransmittedLogDataList = (List<TransmittedLogData>)dataMgr.GetData(DataManager.DataManagerID.TransmittedLogs);
@@ -150,11 +150,11 @@ namespace TALDATIA
             DialogResult result;
             if (allBeforeMMSIList.Count == 1)
             {
-                result = MessageBox.Show(GALVORIO12Resources.Dialog04_08, "", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
+                result = MessageBox.Show(YCE12Resources.Dialog04_08, "", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
             }
             else
             {
-                result = MessageBox.Show(GALVORIO12Resources.Dialog04_07, "", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
+                result = MessageBox.Show(YCE12Resources.Dialog04_07, "", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation);
             }
             if (result != DialogResult.Yes)
             {
@@ -162,7 +162,7 @@ namespace TALDATIA
             }
             dataMgr.DeleteTransmittedLogData(allBeforeMMSIList);
 
-            FormProgramToRadio dlg = new FormProgramToRadio(GALVORIO12Utility.WriteMode.TransmittedLogs, new FormProgramToRadio.AfterWrite(afterWrite));
+            FormProgramToRadio dlg = new FormProgramToRadio(YCE12Utility.WriteMode.TransmittedLogs, new FormProgramToRadio.AfterWrite(afterWrite));
             // If Init returns false, nothing was written to the radio, so the snapshot is restored
             // through afterWrite before the message is shown.
             if (dlg.Init(false, true))
@@ -172,7 +172,7 @@ namespace TALDATIA
             else
             {
                 afterWrite(false, string.Empty);
-                MessageBox.Show(GALVORIO12Resources.Dialog01_14, GALVORIO12Resources.CaptionTransmittedLogs, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(YCE12Resources.Dialog01_14, YCE12Resources.CaptionTransmittedLogs, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
         }
 
@@ -184,7 +184,7 @@ namespace TALDATIA
         {
             if ( !result )
             {
-                DataManager dataMgr = GALVORIO12Utility.GetDataManager();
+                DataManager dataMgr = YCE12Utility.GetDataManager();
                 dataMgr.SetData(DataManager.DataManagerID.TransmittedLogs, this.beforeTransmittedLogDataList);
             }
             this.beforeTransmittedLogDataList.Clear();
@@ -195,7 +195,7 @@ namespace TALDATIA
         }
         private void buttonTransmittedLogsDELETE_Enter(object sender, EventArgs e)
         {
-            GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status75);
+            YCE12Utility.SetStatusBarMessage(YCE12Resources.Status75);
         }
 
         private void dataGridViewDSCLogDataTransmittedLogs_Enter(object sender, EventArgs e)

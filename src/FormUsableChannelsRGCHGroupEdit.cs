@@ -29,7 +29,7 @@ namespace TALDATIA
             this._PoDictionary = new Dictionary<int, string>();
             // Power labels with empty text are left out, so they cannot be chosen and never pass
             // the check in createData.
-            foreach (KeyValuePair<int, string> pair in GALVORIO12Utility.TXPOforRG)
+            foreach (KeyValuePair<int, string> pair in YCE12Utility.TXPOforRG)
             {
                 if ( string.IsNullOrEmpty( pair.Value ) == false )
                 {
@@ -55,7 +55,7 @@ namespace TALDATIA
         {
             this._Initializing = true;
 
-            DataManager dataManager = GALVORIO12Utility.GetDataManager();
+            DataManager dataManager = YCE12Utility.GetDataManager();
 
             MainFrame mainFrame = this.ParentForm as MainFrame;
 
@@ -88,7 +88,7 @@ namespace TALDATIA
             {
                 // Unnamed groups use the default format with the group number; named groups are
                 // shown in square brackets.
-                chGroup1Title = string.Format( GALVORIO12Utility.DefaultChGroupNameFormat , "1" );
+                chGroup1Title = string.Format( YCE12Utility.DefaultChGroupNameFormat , "1" );
             }
             else
             {
@@ -97,7 +97,7 @@ namespace TALDATIA
 
             if ( string.IsNullOrEmpty( chGroup2Title ) )
             {
-                chGroup2Title = string.Format( GALVORIO12Utility.DefaultChGroupNameFormat , "2" );
+                chGroup2Title = string.Format( YCE12Utility.DefaultChGroupNameFormat , "2" );
             }
             else
             {
@@ -106,7 +106,7 @@ namespace TALDATIA
 
             if ( string.IsNullOrEmpty( chGroup3Title ) )
             {
-                chGroup3Title = string.Format( GALVORIO12Utility.DefaultChGroupNameFormat , "3" );
+                chGroup3Title = string.Format( YCE12Utility.DefaultChGroupNameFormat , "3" );
             }
             else
             {
@@ -164,15 +164,15 @@ namespace TALDATIA
             this.comboBoxRGChannelsEditTXPower.SelectedValue = this._RGChannelData.LowPowerOnly;
             // The power-up list is rebuilt only for low power. For other settings it is disabled
             // but keeps any old items.
-            if ( this._RGChannelData.LowPowerOnly == GALVORIO12Utility.TXPO_LOW_VALUE )
+            if ( this._RGChannelData.LowPowerOnly == YCE12Utility.TXPO_LOW_VALUE )
             {
                 // TXPO = LOW
                 // TXPowerUp
                 this.comboBoxRGChannelsEditTXPowerUp.Enabled = true;
                 // Cleared first so a repeat Refresh does not add the PUP names twice.
                 this.comboBoxRGChannelsEditTXPowerUp.Items.Clear();
-                this.comboBoxRGChannelsEditTXPowerUp.Items.AddRange( Enum.GetNames( typeof( GALVORIO12Utility.PUP ) ) );
-                this.comboBoxRGChannelsEditTXPowerUp.SelectedItem = Enum.GetName(typeof(GALVORIO12Utility.PUP), this._RGChannelData.PowerUp);
+                this.comboBoxRGChannelsEditTXPowerUp.Items.AddRange( Enum.GetNames( typeof( YCE12Utility.PUP ) ) );
+                this.comboBoxRGChannelsEditTXPowerUp.SelectedItem = Enum.GetName(typeof(YCE12Utility.PUP), this._RGChannelData.PowerUp);
             }
             else
             {
@@ -201,7 +201,7 @@ namespace TALDATIA
                 if ( saveChannelData != null )
                 {
                     // データが変更されている場合は、データを更新する
-                    GALVORIO12Utility.GetDataManager().SetRGChannelData( saveChannelData );
+                    YCE12Utility.GetDataManager().SetRGChannelData( saveChannelData );
                     // _RGChannelData の更新
                     this._RGChannelData = saveChannelData;
                 }
@@ -223,7 +223,7 @@ namespace TALDATIA
             else
             {
                 // 入力エラーメッセージ
-                MessageBox.Show(GALVORIO12Resources.Dialog00_24, GALVORIO12Resources.Menu04_03_04
+                MessageBox.Show(YCE12Resources.Dialog00_24, YCE12Resources.Menu04_03_04
                     , System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Exclamation);
             }
 
@@ -240,7 +240,7 @@ namespace TALDATIA
             string errMessage;
             // The confirmation is shown only when there are unsaved or invalid edits; answering No
             // keeps the edit screen open.
-            if ( !this.CheckData( out errMessage ) && MessageBox.Show( string.Format( GALVORIO12Resources.Dialog00_02, errMessage ) ,GALVORIO12Resources.Menu04_03_04
+            if ( !this.CheckData( out errMessage ) && MessageBox.Show( string.Format( YCE12Resources.Dialog00_02, errMessage ) ,YCE12Resources.Menu04_03_04
                 , MessageBoxButtons.YesNo , MessageBoxIcon.Exclamation) == DialogResult.No )
             {
                 return;
@@ -349,7 +349,7 @@ namespace TALDATIA
             }
             else
             {
-                if (!GALVORIO12Utility.CheckEXP25Band(rxFrequency))
+                if (!YCE12Utility.CheckEXP25Band(rxFrequency))
                 {
                     outputData = null;
                     return false;
@@ -371,7 +371,7 @@ namespace TALDATIA
             }
             else
             {
-                if (!GALVORIO12Utility.CheckEXP25Band(txFrequency))
+                if (!YCE12Utility.CheckEXP25Band(txFrequency))
                 {
                     outputData = null;
                     return false;
@@ -406,7 +406,7 @@ namespace TALDATIA
             }
             // Power-up is read only for the low-power setting. For other settings PowerUp keeps
             // the new object's default.
-            if (tempLowPowerOnlyValue == GALVORIO12Utility.TXPO_LOW_VALUE)
+            if (tempLowPowerOnlyValue == YCE12Utility.TXPO_LOW_VALUE)
             {
                 // TXPO = Low
                 // TXPowerUp
@@ -414,7 +414,7 @@ namespace TALDATIA
                 {
                     // The combo holds PUP names as strings, so the name is parsed back to the enum
                     // and then narrowed to a byte. Example: a name whose value is 2 stores 2.
-                    int tempPowerUpForTransmit = Convert.ToInt32(Enum.Parse(typeof(GALVORIO12Utility.PUP), comboBoxRGChannelsEditTXPowerUp.SelectedItem.ToString()));
+                    int tempPowerUpForTransmit = Convert.ToInt32(Enum.Parse(typeof(YCE12Utility.PUP), comboBoxRGChannelsEditTXPowerUp.SelectedItem.ToString()));
                     channelData.PowerUp = Convert.ToByte(tempPowerUpForTransmit);
 
                     if (this._RGChannelData.PowerUp != channelData.PowerUp)
@@ -462,11 +462,11 @@ namespace TALDATIA
             {
                 if ( this._RGChannelData.Enable )
                 {
-                    errMessage = GALVORIO12Resources.Message00_25;
+                    errMessage = YCE12Resources.Message00_25;
                 }
                 else
                 {
-                    errMessage = GALVORIO12Resources.Message00_24;
+                    errMessage = YCE12Resources.Message00_24;
                 }
 
                 return false;
@@ -490,7 +490,7 @@ namespace TALDATIA
         /// <param name="e">EventArgs</param>
         private void buttonRGChannelsEditSave_Enter(object sender, EventArgs e)
         {
-            GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status93);
+            YCE12Utility.SetStatusBarMessage(YCE12Resources.Status93);
         }
 
         /// <summary>
@@ -500,7 +500,7 @@ namespace TALDATIA
         /// <param name="e">EventArgs</param>
         private void chDispTextBoxRGChannelsCHDisp1_Enter(object sender, EventArgs e)
         {
-            GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status80);
+            YCE12Utility.SetStatusBarMessage(YCE12Resources.Status80);
         }
 
         /// <summary>
@@ -510,7 +510,7 @@ namespace TALDATIA
         /// <param name="e">EventArgs</param>
         private void chDispTextBoxRGChannelsCHDisp2_Enter(object sender, EventArgs e)
         {
-            GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status80);
+            YCE12Utility.SetStatusBarMessage(YCE12Resources.Status80);
         }
 
         /// <summary>
@@ -520,7 +520,7 @@ namespace TALDATIA
         /// <param name="e">EventArgs</param>
         private void chDispTextBoxRGChannelsCHDisp3_Enter(object sender, EventArgs e)
         {
-            GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status80);
+            YCE12Utility.SetStatusBarMessage(YCE12Resources.Status80);
         }
 
         /// <summary>
@@ -530,7 +530,7 @@ namespace TALDATIA
         /// <param name="e">EventArgs</param>
         private void chNameTextBoxRGChannelEditCHName_Enter(object sender, EventArgs e)
         {
-            GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status94);
+            YCE12Utility.SetStatusBarMessage(YCE12Resources.Status94);
         }
 
         /// <summary>
@@ -540,7 +540,7 @@ namespace TALDATIA
         /// <param name="e">EventArgs</param>
         private void comboBoxRGChannelsEditTXPowerUp_Enter(object sender, EventArgs e)
         {
-            GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+            YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         /// <summary>
@@ -550,7 +550,7 @@ namespace TALDATIA
         /// <param name="e">EventArgs</param>
         private void comboBoxRGChannelsEditTXPower_Enter(object sender, EventArgs e)
         {
-            GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status03);
+            YCE12Utility.SetStatusBarMessage(YCE12Resources.Status03);
         }
 
         /// <summary>
@@ -560,7 +560,7 @@ namespace TALDATIA
         /// <param name="e">EventArgs</param>
         private void checkBoxChGroup1_Enter(object sender, EventArgs e)
         {
-            GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status02);
+            YCE12Utility.SetStatusBarMessage(YCE12Resources.Status02);
         }
 
         /// <summary>
@@ -570,7 +570,7 @@ namespace TALDATIA
         /// <param name="e">EventArgs</param>
         private void checkBoxChGroup2_Enter(object sender, EventArgs e)
         {
-            GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status02);
+            YCE12Utility.SetStatusBarMessage(YCE12Resources.Status02);
         }
 
         /// <summary>
@@ -580,7 +580,7 @@ namespace TALDATIA
         /// <param name="e">EventArgs</param>
         private void checkBoxChGroup3_Enter(object sender, EventArgs e)
         {
-            GALVORIO12Utility.SetStatusBarMessage(GALVORIO12Resources.Status02);
+            YCE12Utility.SetStatusBarMessage(YCE12Resources.Status02);
         }
 
         /// <summary>
@@ -601,13 +601,13 @@ namespace TALDATIA
 
             // Choosing low power adds the PUP names and selects the name of value 0. Items are not
             // cleared first, so choosing low again adds a second set.
-            if ((int)comboBox.SelectedValue == GALVORIO12Utility.TXPO_LOW_VALUE)
+            if ((int)comboBox.SelectedValue == YCE12Utility.TXPO_LOW_VALUE)
             {
                 // TXPO = Low
                 // TXPowerUp
                 this.comboBoxRGChannelsEditTXPowerUp.Enabled = true;
-                this.comboBoxRGChannelsEditTXPowerUp.Items.AddRange(Enum.GetNames(typeof(GALVORIO12Utility.PUP)));
-                this.comboBoxRGChannelsEditTXPowerUp.SelectedItem = Enum.GetName(typeof(GALVORIO12Utility.PUP), 0);
+                this.comboBoxRGChannelsEditTXPowerUp.Items.AddRange(Enum.GetNames(typeof(YCE12Utility.PUP)));
+                this.comboBoxRGChannelsEditTXPowerUp.SelectedItem = Enum.GetName(typeof(YCE12Utility.PUP), 0);
             }
             else
             {
@@ -629,9 +629,9 @@ namespace TALDATIA
 
             if (!string.IsNullOrEmpty(rxFrequency))
             {
-                if (!GALVORIO12Utility.CheckEXP25Band(rxFrequency))
+                if (!YCE12Utility.CheckEXP25Band(rxFrequency))
                 {
-                    MessageBox.Show( GALVORIO12Resources.Dialog00_24, GALVORIO12Resources.Menu04_03_04
+                    MessageBox.Show( YCE12Resources.Dialog00_24, YCE12Resources.Menu04_03_04
                         , MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
             }
@@ -648,9 +648,9 @@ namespace TALDATIA
 
             if (!string.IsNullOrEmpty(txFrequency))
             {
-                if (!GALVORIO12Utility.CheckEXP25Band(txFrequency))
+                if (!YCE12Utility.CheckEXP25Band(txFrequency))
                 {
-                    MessageBox.Show( GALVORIO12Resources.Dialog00_24, GALVORIO12Resources.Menu04_03_04
+                    MessageBox.Show( YCE12Resources.Dialog00_24, YCE12Resources.Menu04_03_04
                         , MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 }
             }
@@ -661,7 +661,7 @@ namespace TALDATIA
         /// </summary>
         private void adjustPresetLastChannels()
         {
-            int chgroup = (int)GALVORIO12Utility.GetDataManager().GetData( DataManager.DataManagerID.UICChannelGroup ) + 1;
+            int chgroup = (int)YCE12Utility.GetDataManager().GetData( DataManager.DataManagerID.UICChannelGroup ) + 1;
             switch ( chgroup )
             {
                 case 1:
@@ -680,7 +680,7 @@ namespace TALDATIA
 
         private void resetLastChannels ( bool groupEnableBit )
         {
-            DataManager dm = GALVORIO12Utility.GetDataManager();
+            DataManager dm = YCE12Utility.GetDataManager();
 
             int lastChannel = (int)dm.GetData( DataManager.DataManagerID.LastChannel );
             int lastMarineChannel = (int)dm.GetData( DataManager.DataManagerID.MarineEXPChannel );
@@ -700,7 +700,7 @@ namespace TALDATIA
                         // The last channel pointed at this entry through a group that is now
                         // disabled, so it falls back to the distress channel, stored 1-based like
                         // the others.
-                        dm.SetData( DataManager.DataManagerID.LastChannel , GALVORIO12Utility.GetDistressChannel() + 1 );
+                        dm.SetData( DataManager.DataManagerID.LastChannel , YCE12Utility.GetDistressChannel() + 1 );
                     }
                 }
                 // The marine last channel uses the same above-168 numbering and the same fallback
@@ -710,7 +710,7 @@ namespace TALDATIA
                     lastMarineChannel %= 168;
                     if ( lastMarineChannel == ( this._RGChannelData.Index + 1 ) )
                     {
-                        dm.SetData( DataManager.DataManagerID.MarineEXPChannel , GALVORIO12Utility.GetDistressChannel() + 1 );
+                        dm.SetData( DataManager.DataManagerID.MarineEXPChannel , YCE12Utility.GetDistressChannel() + 1 );
                     }
                 }
 
@@ -719,7 +719,7 @@ namespace TALDATIA
 
         private void resetPresetChannels ()
         {
-            DataManager dm = GALVORIO12Utility.GetDataManager();
+            DataManager dm = YCE12Utility.GetDataManager();
 
             // Holds (stored value, data ID) pairs, so each matching preset can be written back
             // under its own ID.

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using TALDATIA;
-using YCE12Device.Data;
-using YCE12.Data;
 
 namespace TALDATIA
 {

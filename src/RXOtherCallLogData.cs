@@ -57,29 +57,29 @@ namespace TALDATIA
 			string backString = string.Empty;
 
 			// 先にFormatがあるかないか
-			if (!GALVORIO12Utility.DSCLogDataFormat.ContainsKey(Format))
+			if (!YCE12Utility.DSCLogDataFormat.ContainsKey(Format))
 			{
 				// An unknown Format code gives an empty cell, not an exception.
 				return backString;
 			}
 
 			// Format情報から進める
-			string formatStr = GALVORIO12Utility.DSCLogDataFormat[Format];
+			string formatStr = YCE12Utility.DSCLogDataFormat[Format];
 			// The cell shows the call type, with a second line for a group name or the reply kind.
 			// Combinations not listed below leave the cell empty.
-			if (formatStr.Equals(GALVORIO12Utility.DSCLOGDATA_FORMAT_GEOGRAPHIC))
+			if (formatStr.Equals(YCE12Utility.DSCLOGDATA_FORMAT_GEOGRAPHIC))
 			{
 				backString = formatStr;
 			}
-			else if (formatStr.Equals(GALVORIO12Utility.DSCLOGDATA_FORMAT_ALLSHIPS))
+			else if (formatStr.Equals(YCE12Utility.DSCLOGDATA_FORMAT_ALLSHIPS))
 			{
 				backString = formatStr;
 			}
-			else if (formatStr.Equals(GALVORIO12Utility.DSCLOGDATA_FORMAT_GROUP))
+			else if (formatStr.Equals(YCE12Utility.DSCLOGDATA_FORMAT_GROUP))
 			{
 				backString = formatStr;
 				// group nameを調べる
-				GroupData targetGroupData = GALVORIO12Utility.GetDataManager().GetGroupDataByMMSI(GroupMMSI);
+				GroupData targetGroupData = YCE12Utility.GetDataManager().GetGroupDataByMMSI(GroupMMSI);
 				// A group MMSI not found in the stored groups shows the format name alone.
 				if (targetGroupData == null)
 				{
@@ -87,68 +87,68 @@ namespace TALDATIA
 				}
 				backString += Environment.NewLine + "[" + targetGroupData.GroupName + "]";
 			}
-			else if (formatStr.Equals(GALVORIO12Utility.DSCLOGDATA_FORMAT_INDIVIDUAL))
+			else if (formatStr.Equals(YCE12Utility.DSCLOGDATA_FORMAT_INDIVIDUAL))
 			{
 				// Telec1, EOSを調べる
-				if (!GALVORIO12Utility.DSCLogDataTelec1.ContainsKey(Telec1))
+				if (!YCE12Utility.DSCLogDataTelec1.ContainsKey(Telec1))
 				{
 					// An unknown Telec1 or EOS code leaves an individual call empty.
 					return backString;
 				}
-				string ucStr = GALVORIO12Utility.DSCLogDataTelec1[Telec1];
-				if (!GALVORIO12Utility.DSCLogDataEOS.ContainsKey(EOS))
+				string ucStr = YCE12Utility.DSCLogDataTelec1[Telec1];
+				if (!YCE12Utility.DSCLogDataEOS.ContainsKey(EOS))
 				{
 					return backString;
 				}
-				string eosStr = GALVORIO12Utility.DSCLogDataEOS[EOS];
-				if (ucStr.Equals(GALVORIO12Utility.DSCLOGDATA_TELEC1_F3EG3E))
+				string eosStr = YCE12Utility.DSCLogDataEOS[EOS];
+				if (ucStr.Equals(YCE12Utility.DSCLOGDATA_TELEC1_F3EG3E))
 				{
-					if (eosStr.Equals(GALVORIO12Utility.DSCLOGDATA_EOS_RQ))
+					if (eosStr.Equals(YCE12Utility.DSCLOGDATA_EOS_RQ))
 					{
 						backString = formatStr;
 					}
-					else if (eosStr.Equals(GALVORIO12Utility.DSCLOGDATA_EOS_BQ))
+					else if (eosStr.Equals(YCE12Utility.DSCLOGDATA_EOS_BQ))
 					{
-						backString = formatStr + Environment.NewLine + GALVORIO12Utility.DSCLOGDATA_EOS_BQ_STR_ACKNOWLEDGE;
+						backString = formatStr + Environment.NewLine + YCE12Utility.DSCLOGDATA_EOS_BQ_STR_ACKNOWLEDGE;
 					}
 				}
-				else if (ucStr.Equals(GALVORIO12Utility.DSCLOGDATA_TELEC1_POLLING))
+				else if (ucStr.Equals(YCE12Utility.DSCLOGDATA_TELEC1_POLLING))
 				{
-					if (eosStr.Equals(GALVORIO12Utility.DSCLOGDATA_EOS_RQ))
+					if (eosStr.Equals(YCE12Utility.DSCLOGDATA_EOS_RQ))
 					{
-						backString = GALVORIO12Utility.DSCLOGDATA_TELEC1_POLLING;
+						backString = YCE12Utility.DSCLOGDATA_TELEC1_POLLING;
 					}
-					else if (eosStr.Equals(GALVORIO12Utility.DSCLOGDATA_EOS_BQ))
+					else if (eosStr.Equals(YCE12Utility.DSCLOGDATA_EOS_BQ))
 					{
-						backString = GALVORIO12Utility.DSCLOGDATA_TELEC1_POLLING + Environment.NewLine + GALVORIO12Utility.DSCLOGDATA_EOS_BQ_STR_ACKNOWLEDGE;
+						backString = YCE12Utility.DSCLOGDATA_TELEC1_POLLING + Environment.NewLine + YCE12Utility.DSCLOGDATA_EOS_BQ_STR_ACKNOWLEDGE;
 					}
 				}
-				else if (ucStr.Equals(GALVORIO12Utility.DSCLOGDATA_TELEC1_TESTCALL))
+				else if (ucStr.Equals(YCE12Utility.DSCLOGDATA_TELEC1_TESTCALL))
 				{
-					if (eosStr.Equals(GALVORIO12Utility.DSCLOGDATA_EOS_RQ))
+					if (eosStr.Equals(YCE12Utility.DSCLOGDATA_EOS_RQ))
 					{
-						backString = GALVORIO12Utility.DSCLOGDATA_TELEC1_TESTCALL;
+						backString = YCE12Utility.DSCLOGDATA_TELEC1_TESTCALL;
 					}
-					else if (eosStr.Equals(GALVORIO12Utility.DSCLOGDATA_EOS_BQ))
+					else if (eosStr.Equals(YCE12Utility.DSCLOGDATA_EOS_BQ))
 					{
-						backString = GALVORIO12Utility.DSCLOGDATA_TELEC1_TESTCALL + Environment.NewLine + GALVORIO12Utility.DSCLOGDATA_EOS_BQ_STR_ACKNOWLEDGE;
+						backString = YCE12Utility.DSCLOGDATA_TELEC1_TESTCALL + Environment.NewLine + YCE12Utility.DSCLOGDATA_EOS_BQ_STR_ACKNOWLEDGE;
 					}
 				}
-				else if (ucStr.Equals(GALVORIO12Utility.DSCLOGDATA_TELEC1_POSITION))
+				else if (ucStr.Equals(YCE12Utility.DSCLOGDATA_TELEC1_POSITION))
 				{
-					if (eosStr.Equals(GALVORIO12Utility.DSCLOGDATA_EOS_RQ))
+					if (eosStr.Equals(YCE12Utility.DSCLOGDATA_EOS_RQ))
 					{
 						// Position calls name their kind: RQ is a request, BQ a reply and EOS a
 						// report.
-						backString = GALVORIO12Utility.DSCLOGDATA_TELEC1_POSITION + Environment.NewLine + GALVORIO12Utility.DSCLOGDATA_EOS_RQ_STR_REQUEST;
+						backString = YCE12Utility.DSCLOGDATA_TELEC1_POSITION + Environment.NewLine + YCE12Utility.DSCLOGDATA_EOS_RQ_STR_REQUEST;
 					}
-					else if (eosStr.Equals(GALVORIO12Utility.DSCLOGDATA_EOS_BQ))
+					else if (eosStr.Equals(YCE12Utility.DSCLOGDATA_EOS_BQ))
 					{
-						backString = GALVORIO12Utility.DSCLOGDATA_TELEC1_POSITION + Environment.NewLine + GALVORIO12Utility.DSCLOGDATA_EOS_BQ_STR_REPLY;
+						backString = YCE12Utility.DSCLOGDATA_TELEC1_POSITION + Environment.NewLine + YCE12Utility.DSCLOGDATA_EOS_BQ_STR_REPLY;
 					}
-					else if (eosStr.Equals(GALVORIO12Utility.DSCLOGDATA_EOS_EOS))
+					else if (eosStr.Equals(YCE12Utility.DSCLOGDATA_EOS_EOS))
 					{
-						backString = GALVORIO12Utility.DSCLOGDATA_TELEC1_POSITION + Environment.NewLine + GALVORIO12Utility.DSCLOGDATA_EOS_EOS_STR_REPORT;
+						backString = YCE12Utility.DSCLOGDATA_TELEC1_POSITION + Environment.NewLine + YCE12Utility.DSCLOGDATA_EOS_EOS_STR_REPORT;
 					}
 				}
 			}
@@ -167,12 +167,12 @@ namespace TALDATIA
 		{
 			string backString = string.Empty;
 
-			if (!GALVORIO12Utility.DSCLogDataCategory.ContainsKey(Category))
+			if (!YCE12Utility.DSCLogDataCategory.ContainsKey(Category))
 			{
 				return backString;
 			}
 
-			backString = GALVORIO12Utility.DSCLogDataCategory[Category];
+			backString = YCE12Utility.DSCLogDataCategory[Category];
 			return backString;
 		}
 
@@ -194,7 +194,7 @@ namespace TALDATIA
 
 			backString = MMSI;
 			// DBを調べてあればname追加
-			IndividualData targetIndividualData = GALVORIO12Utility.GetDataManager().GetIndividualDataByMMSI(MMSI);
+			IndividualData targetIndividualData = YCE12Utility.GetDataManager().GetIndividualDataByMMSI(MMSI);
 			// An MMSI not found in the individual list is shown without a name.
 			if (targetIndividualData == null)
 			{
@@ -216,9 +216,9 @@ namespace TALDATIA
 			string backString = string.Empty;
 
 			// 先にTelec1があるかないか
-			if (GALVORIO12Utility.DSCLogDataTelec1.ContainsKey(Telec1))
+			if (YCE12Utility.DSCLogDataTelec1.ContainsKey(Telec1))
 			{
-				backString = GALVORIO12Utility.DSCLogDataTelec1[Telec1];
+				backString = YCE12Utility.DSCLogDataTelec1[Telec1];
 			}
 			return backString;
 		}
@@ -236,25 +236,25 @@ namespace TALDATIA
 
 			// FormatとUCを元に分岐
 			string formatStr = string.Empty;
-			if (GALVORIO12Utility.DSCLogDataFormat.ContainsKey(Format))
+			if (YCE12Utility.DSCLogDataFormat.ContainsKey(Format))
 			{
-				formatStr = GALVORIO12Utility.DSCLogDataFormat[Format];
+				formatStr = YCE12Utility.DSCLogDataFormat[Format];
 			}
 			string ucStr = string.Empty;
-			if (GALVORIO12Utility.DSCLogDataTelec1.ContainsKey(Telec1))
+			if (YCE12Utility.DSCLogDataTelec1.ContainsKey(Telec1))
 			{
-				ucStr = GALVORIO12Utility.DSCLogDataTelec1[Telec1];
+				ucStr = YCE12Utility.DSCLogDataTelec1[Telec1];
 			}
 			string eosStr = string.Empty;
-			if (GALVORIO12Utility.DSCLogDataEOS.ContainsKey(EOS))
+			if (YCE12Utility.DSCLogDataEOS.ContainsKey(EOS))
 			{
-				eosStr = GALVORIO12Utility.DSCLogDataEOS[EOS];
+				eosStr = YCE12Utility.DSCLogDataEOS[EOS];
 			}
 			// Only an individual position call shows coordinates. Every other call shows its
 			// channel instead.
-			if (formatStr.Equals(GALVORIO12Utility.DSCLOGDATA_FORMAT_INDIVIDUAL) && ucStr.Equals(GALVORIO12Utility.DSCLOGDATA_TELEC1_POSITION))
+			if (formatStr.Equals(YCE12Utility.DSCLOGDATA_FORMAT_INDIVIDUAL) && ucStr.Equals(YCE12Utility.DSCLOGDATA_TELEC1_POSITION))
 			{
-				if (eosStr.Equals(GALVORIO12Utility.DSCLOGDATA_EOS_RQ))
+				if (eosStr.Equals(YCE12Utility.DSCLOGDATA_EOS_RQ))
 				{
 					// A position request (RQ) shows neither coordinates nor a channel.
 					backString = string.Empty;
@@ -264,23 +264,23 @@ namespace TALDATIA
 					// GPSの経度、緯度
 					// データが正しくない場合はPosition情報を表示しない
 
-					DataManager tempDataManager = GALVORIO12Utility.GetDataManager();
+					DataManager tempDataManager = YCE12Utility.GetDataManager();
 
 					string posLatString = string.Empty;
 					// The boolean picks latitude (true) or longitude (false), and the layout
 					// follows the LocationFormat setting.
-					GALVORIO12Utility.CreateUIText(PositionLat, (GALVORIO12Utility.LocationFormatType)tempDataManager.GetData(DataManager.DataManagerID.LocationFormat), true, out posLatString);
+					YCE12Utility.CreateUIText(PositionLat, (YCE12Utility.LocationFormatType)tempDataManager.GetData(DataManager.DataManagerID.LocationFormat), true, out posLatString);
 					string posLatNSString = string.Empty;
 					// The hemisphere letter is the byte read as a character. It is shown only when
 					// the byte is a defined NS value.
-					if (Enum.IsDefined(typeof(GALVORIO12Utility.NS), PositionLatNS))
+					if (Enum.IsDefined(typeof(YCE12Utility.NS), PositionLatNS))
 					{
 						posLatNSString = Convert.ToChar(PositionLatNS).ToString();
 					}
 					string posLonString = string.Empty;
-					GALVORIO12Utility.CreateUIText(PositionLon, (GALVORIO12Utility.LocationFormatType)tempDataManager.GetData(DataManager.DataManagerID.LocationFormat), false, out posLonString);
+					YCE12Utility.CreateUIText(PositionLon, (YCE12Utility.LocationFormatType)tempDataManager.GetData(DataManager.DataManagerID.LocationFormat), false, out posLonString);
 					string posLonEWString = string.Empty;
-					if (Enum.IsDefined(typeof(GALVORIO12Utility.EW), PositionLonEW))
+					if (Enum.IsDefined(typeof(YCE12Utility.EW), PositionLonEW))
 					{
 						posLonEWString = Convert.ToChar(PositionLonEW).ToString();
 					}
@@ -330,35 +330,35 @@ namespace TALDATIA
 			// Unable To Comply時の場合の調整
 			// ucとstatusを元に分岐
 			string ucStr = string.Empty;
-			if (GALVORIO12Utility.DSCLogDataTelec1.ContainsKey(Telec1))
+			if (YCE12Utility.DSCLogDataTelec1.ContainsKey(Telec1))
 			{
-				ucStr = GALVORIO12Utility.DSCLogDataTelec1[Telec1];
+				ucStr = YCE12Utility.DSCLogDataTelec1[Telec1];
 			}
 			string statusStr1 = string.Empty;
-			if (GALVORIO12Utility.DSCLogDataTelec2.ContainsKey(Telec2))
+			if (YCE12Utility.DSCLogDataTelec2.ContainsKey(Telec2))
 			{
-				statusStr1 = GALVORIO12Utility.DSCLogDataTelec2[Telec2];
+				statusStr1 = YCE12Utility.DSCLogDataTelec2[Telec2];
 			}
 			string statusStr2 = string.Empty;
-			if (GALVORIO12Utility.DSCLogDataStatus.ContainsKey(Status))
+			if (YCE12Utility.DSCLogDataStatus.ContainsKey(Status))
 			{
-				statusStr2 = GALVORIO12Utility.DSCLogDataStatus[Status];
+				statusStr2 = YCE12Utility.DSCLogDataStatus[Status];
 			}
 			string eosStr = string.Empty;
-			if (GALVORIO12Utility.DSCLogDataEOS.ContainsKey(EOS))
+			if (YCE12Utility.DSCLogDataEOS.ContainsKey(EOS))
 			{
-				eosStr = GALVORIO12Utility.DSCLogDataEOS[EOS];
+				eosStr = YCE12Utility.DSCLogDataEOS[EOS];
 			}
 			string formatStr = string.Empty;
-			if (GALVORIO12Utility.DSCLogDataFormat.ContainsKey(Format))
+			if (YCE12Utility.DSCLogDataFormat.ContainsKey(Format))
 			{
-				formatStr = GALVORIO12Utility.DSCLogDataFormat[Format];
+				formatStr = YCE12Utility.DSCLogDataFormat[Format];
 			}
 			// Telec2 text is added only for an individual BQ call with the unable-to-comply code.
 			// Every other case shows the Status text alone, which may be empty.
-			if (formatStr.Equals(GALVORIO12Utility.DSCLOGDATA_FORMAT_INDIVIDUAL) && eosStr.Equals(GALVORIO12Utility.DSCLOGDATA_EOS_BQ))
+			if (formatStr.Equals(YCE12Utility.DSCLOGDATA_FORMAT_INDIVIDUAL) && eosStr.Equals(YCE12Utility.DSCLOGDATA_EOS_BQ))
 			{
-				if (ucStr.Equals(GALVORIO12Utility.DSCLOGDATA_TELEC1_UNABLETOCOMPLY))
+				if (ucStr.Equals(YCE12Utility.DSCLOGDATA_TELEC1_UNABLETOCOMPLY))
 				{
 					// If the Telec2 code is unknown, the Status text stands alone.
 					if (!string.IsNullOrEmpty(statusStr1))
