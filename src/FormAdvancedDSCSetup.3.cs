@@ -768,6 +768,73 @@ namespace TALDATIA
 			YCE12Utility.SetStatusBarMessage(YCE12Resources.Status68);
         }
 
+        private void buttonAdvancedSetupDSCSetup2DataClearIndividualDirectory_Click(object sender, System.EventArgs e)
+        {
+			dataClear(YCE12Utility.WriteMode.ClearIndividualDirectory, YCE12Utility.WriteAreaTableForClearIndividualDirectory);
+        }
+
+        private void buttonAdvancedSetupDSCSetup2DataClearGroupDirectory_Click(object sender, System.EventArgs e)
+        {
+			dataClear(YCE12Utility.WriteMode.ClearGroupDirectory, YCE12Utility.WriteAreaTableForClearGroupDirectory);
+        }
+
+        private void buttonAdvancedSetupDSCSetup2DataClearMMSI_Click(object sender, System.EventArgs e)
+        {
+			dataClear(YCE12Utility.WriteMode.MMSIClear, YCE12Utility.WriteAreaTableForMMSI);
+        }
+
+        private void buttonAdvancedSetupDSCSetup2DataClearALLClear_Click(object sender, System.EventArgs e)
+        {
+			dataClear(YCE12Utility.WriteMode.ClearAllDscData, YCE12Utility.WriteAreaTableForClearAllDscData);
+        }
+
+		/// <summary>
+		/// The areas that the write mode sends take the default image's bytes, and the write
+		/// dialog then sends them; its Start button is the confirmation. Unless the write ends
+		/// well, the data held before is put back.
+		/// </summary>
+		private void dataClear(YCE12Utility.WriteMode mode, System.Collections.Generic.List<WriteArea> area)
+		{
+			DataManager dManager = YCE12Utility.GetDataManager();
+			System.IO.Stream stream = null;
+			try
+			{
+				stream = YCE12Utility.GetIniFileStream(dManager.CurrentDestination, dManager.CurrentModel);
+			}
+			catch
+			{
+			}
+			if (stream == null)
+			{
+				MessageBox.Show(YCE12Resources.Dialog00_05, YCE12Utility.CaptionStart, MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return;
+			}
+			byte[] source = new byte[stream.Length];
+			stream.Read(source, 0, source.Length);
+			stream.Close();
+
+			byte[] before = (byte[])dManager.BinaryData.Clone();
+			foreach (WriteArea w in area)
+			{
+				byte[] val = new byte[w.Size];
+				Array.Copy(source, w.Position, val, 0, w.Size);
+				dManager.SetMemory(w.Position, val);
+			}
+
+			FormProgramToRadio f = new FormProgramToRadio(mode);
+			if (!f.Init(true, true))
+			{
+				MessageBox.Show(YCE12Resources.Dialog01_14, YCE12Resources.CaptionProgramToRadio, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				dManager.SetMemory(0, before);
+			}
+			else if (f.ShowDialog() != DialogResult.OK)
+			{
+				dManager.SetMemory(0, before);
+			}
+			f.Dispose();
+			Refresh();
+		}
+
 		/// <summary>
 		/// The reply menu and acknowledge menu combo boxes share Status03 with the call-type rows.
 		/// </summary>

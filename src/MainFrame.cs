@@ -588,9 +588,9 @@ namespace TALDATIA
                 _DispForm.Hide();
             }
 
-            // The name is a type name from the control maps and must be a type in the YCE12
+            // The name is a type name from the control maps and must be a type in the TALDATIA
             // namespace of this assembly.
-            Type type = Assembly.GetExecutingAssembly().GetType("YCE12." + controlName);
+            Type type = Assembly.GetExecutingAssembly().GetType("TALDATIA." + controlName);
             if (type != null)
             {
                 Form dispForm;

@@ -6,9 +6,9 @@ using System.Windows.Forms;
 namespace TALDATIA
 {
     /// <summary>
-    /// 位置情報(XXコード)用テキストボックス
+    /// MMSI用テキストボックス
     /// </summary>
-    public class XXCodeTextBox : System.Windows.Forms.TextBox
+    public class UserMMSITextBox : System.Windows.Forms.TextBox
     {
         /// <summary>
         /// 入力可能文字列
@@ -18,9 +18,9 @@ namespace TALDATIA
         private System.ComponentModel.IContainer components;
 
         /// <summary>
-        /// XXコードテキストボックス
+        /// MMSIテキストボックス
         /// </summary>
-        public XXCodeTextBox()
+        public UserMMSITextBox()
         {
             InitializeComponent();
             this.MaxLength = 9;
@@ -65,7 +65,7 @@ namespace TALDATIA
         }
 
         /// <summary>
-        /// XXコード
+        /// MMSI
         /// </summary>
         public override string Text
         {
@@ -86,7 +86,7 @@ namespace TALDATIA
         /// </summary>
         /// <param name="sender">呼び出し元の情報</param>
         /// <param name="e">発生したイベント</param>
-        private void XXCodeTextBox_TextChanged(object sender, EventArgs e)
+        private void UserMMSITextBox_TextChanged(object sender, EventArgs e)
         {
             // Pasted text bypasses the WM_CHAR filter, so non-digits are stripped here after the
             // change.
@@ -128,7 +128,7 @@ namespace TALDATIA
         {
             this.SuspendLayout();
             this.ImeMode = System.Windows.Forms.ImeMode.Disable;
-            this.TextChanged += new System.EventHandler(this.XXCodeTextBox_TextChanged);
+            this.TextChanged += new System.EventHandler(this.UserMMSITextBox_TextChanged);
             this.ResumeLayout(false);
         }
 

@@ -1,0 +1,9 @@
+namespace TALDATIA
+{
+    /// <summary>
+    /// チャンネルグループ名用テキストボックス
+    /// </summary>
+    public class CHGroupNameTextBox : NameTextBox
+    {
+    }
+}

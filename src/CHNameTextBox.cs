@@ -1,0 +1,9 @@
+namespace TALDATIA
+{
+    /// <summary>
+    /// チャンネル名用テキストボックス
+    /// </summary>
+    public class CHNameTextBox : NameTextBox
+    {
+    }
+}

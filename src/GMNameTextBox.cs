@@ -1,0 +1,9 @@
+namespace TALDATIA
+{
+    /// <summary>
+    /// GMグループ名用テキストボックス
+    /// </summary>
+    public class GMNameTextBox : NameTextBox
+    {
+    }
+}

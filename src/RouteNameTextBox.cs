@@ -1,0 +1,9 @@
+namespace TALDATIA
+{
+    /// <summary>
+    /// ルート名用テキストボックス
+    /// </summary>
+    public class RouteNameTextBox : NameTextBox
+    {
+    }
+}

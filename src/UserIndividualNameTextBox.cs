@@ -1,0 +1,9 @@
+namespace TALDATIA
+{
+    /// <summary>
+    /// 個別アドレス名用テキストボックス
+    /// </summary>
+    public class UserIndividualNameTextBox : NameTextBox
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace TALDATIA
+{
+    /// <summary>
+    /// ウェイポイント名用テキストボックス
+    /// </summary>
+    public class WPTNameTextBox : NameTextBox
+    {
+    }
+}

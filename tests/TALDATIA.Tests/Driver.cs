@@ -1,0 +1,135 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace TALDATIA.Tests
+{
+	/// <summary>
+	/// Starts one of the two programs the way a user does (its exe is the entry assembly, in a fresh
+	/// AppDomain based in the exe's folder) and drives its windows from a timer on its UI thread:
+	/// the script's steps run one per tick (each <c>yield return</c> ends a step), and each modal
+	/// dialog is answered by the next queued answer. Dialogs nobody expected fail the test.
+	/// </summary>
+	public static class Driver
+	{
+		public static readonly string Folder = Path.GetDirectoryName(typeof(Driver).Assembly.Location);
+
+		private static readonly Queue<Action<Form>> answers = new Queue<Action<Form>>();
+		private static IEnumerator steps;
+		private static bool busy;
+		private static bool closing;
+		private static string error;
+
+		/// <summary>Texts of the message boxes answered so far.</summary>
+		public static readonly List<string> Messages = new List<string>();
+
+		public static void Run(string exe, Func<IEnumerable> script)
+		{
+			AppDomain domain = AppDomain.CreateDomain(script.Method.Name, null, new AppDomainSetup { ApplicationBase = Folder });
+			domain.SetData("script", script.Method.Name);
+			domain.SetData("type", script.Method.DeclaringType.AssemblyQualifiedName);
+			domain.DoCallBack(install);
+			domain.ExecuteAssembly(Path.Combine(Folder, exe));
+			string failure = (string)domain.GetData("error");
+			AppDomain.Unload(domain);
+			Assert.Null(failure);
+		}
+
+		private static void install()
+		{
+			Type type = Type.GetType((string)AppDomain.CurrentDomain.GetData("type"));
+			steps = ((IEnumerable)type.GetMethod((string)AppDomain.CurrentDomain.GetData("script")).Invoke(null, null)).GetEnumerator();
+			Timer timer = new Timer { Interval = 200 };
+			timer.Tick += tick;
+			timer.Start();
+		}
+
+		private static void tick(object sender, EventArgs e)
+		{
+			Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
+			if (top != null && top.Modal)
+			{
+				string text = top.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(top) as string;
+				if (text != null) Messages.Add(text);
+				List<Button> buttons = Buttons(top).ToList();
+				if (answers.Count > 0) answers.Dequeue()(top);
+				else if (closing)
+				{
+					// Leaving: discard the edits, and confirm anything else.
+					(buttons.Count == 3 ? buttons.First(b => b.Text == "No") : buttons.First()).PerformClick();
+				}
+				else
+				{
+					fail("unexpected dialog: " + top.Text + " " + text);
+					(buttons.FirstOrDefault(b => b.Text == "No" || b.Text == "Cancel") ?? buttons.First()).PerformClick();
+				}
+				return;
+			}
+			if (busy) return;
+			busy = true;
+			try
+			{
+				if (error == null && steps.MoveNext()) return;
+			}
+			catch (Exception ex)
+			{
+				fail((ex is TargetInvocationException ? ex.InnerException : ex).ToString());
+			}
+			finally
+			{
+				busy = false;
+			}
+			// The script ended: close every window.
+			closing = true;
+			foreach (Form form in Application.OpenForms.Cast<Form>().Reverse().ToArray()) form.Close();
+		}
+
+		private static void fail(string message)
+		{
+			error = error ?? message;
+			AppDomain.CurrentDomain.SetData("error", error);
+		}
+
+		/// <summary>Queues answers for the next modal dialogs, in order.</summary>
+		public static void Answer(params Action<Form>[] actions)
+		{
+			foreach (Action<Form> action in actions) answers.Enqueue(action);
+		}
+
+		public static Action<Form> Click(string buttonText)
+		{
+			return form => Buttons(form).First(b => b.Text == buttonText).PerformClick();
+		}
+
+		/// <summary>Answers a file dialog with a path.</summary>
+		public static Action<Form> File(string path)
+		{
+			return form =>
+			{
+				form.Controls.OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+				Buttons(form).First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+			};
+		}
+
+		public static IEnumerable<Button> Buttons(Control parent)
+		{
+			return parent.Controls.Cast<Control>().SelectMany(c => c is Button ? new[] { (Button)c } : Buttons(c));
+		}
+
+		/// <summary>The first control of that name under a parent.</summary>
+		public static T Find<T>(Control parent, string name) where T : Control
+		{
+			return (T)parent.Controls.Find(name, true).First();
+		}
+
+		public static T Open<T>() where T : Form
+		{
+			return Application.OpenForms.OfType<T>().Last();
+		}
+	}
+}
