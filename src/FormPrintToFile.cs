@@ -110,7 +110,7 @@ namespace TALDATIA
       this.textBoxPrintToFileText.ReadOnly = true;
       this.textBoxPrintToFileText.ScrollBars = System.Windows.Forms.ScrollBars.Both;
       this.textBoxPrintToFileText.Size = new System.Drawing.Size(560, 380);
-      this.textBoxPrintToFileText.TabIndex = 0;
+      this.textBoxPrintToFileText.TabIndex = 2;
       this.textBoxPrintToFileText.WordWrap = false;
       // 
       // buttonPrintToFileSave
@@ -120,7 +120,7 @@ namespace TALDATIA
       this.buttonPrintToFileSave.Location = new System.Drawing.Point(164, 405);
       this.buttonPrintToFileSave.Name = "buttonPrintToFileSave";
       this.buttonPrintToFileSave.Size = new System.Drawing.Size(100, 30);
-      this.buttonPrintToFileSave.TabIndex = 1;
+      this.buttonPrintToFileSave.TabIndex = 0;
       this.buttonPrintToFileSave.Text = "Save";
       this.buttonPrintToFileSave.UseVisualStyleBackColor = true;
       this.buttonPrintToFileSave.Click += new System.EventHandler(this.buttonPrintToFileSave_Click);
@@ -132,7 +132,7 @@ namespace TALDATIA
       this.buttonPrintToFileCancel.Location = new System.Drawing.Point(320, 405);
       this.buttonPrintToFileCancel.Name = "buttonPrintToFileCancel";
       this.buttonPrintToFileCancel.Size = new System.Drawing.Size(100, 30);
-      this.buttonPrintToFileCancel.TabIndex = 2;
+      this.buttonPrintToFileCancel.TabIndex = 1;
       this.buttonPrintToFileCancel.Text = "Cancel";
       this.buttonPrintToFileCancel.UseVisualStyleBackColor = true;
       this.buttonPrintToFileCancel.Click += new System.EventHandler(this.buttonPrintToFileCancel_Click);

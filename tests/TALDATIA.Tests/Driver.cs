@@ -44,15 +44,26 @@ namespace TALDATIA.Tests
 		{
 			Type type = Type.GetType((string)AppDomain.CurrentDomain.GetData("type"));
 			steps = ((IEnumerable)type.GetMethod((string)AppDomain.CurrentDomain.GetData("script")).Invoke(null, null)).GetEnumerator();
-			Timer timer = new Timer { Interval = 200 };
-			timer.Tick += tick;
-			timer.Start();
+			// Two timers: Mono does not fire a timer again while its own tick runs, and a step
+			// waits inside its tick for the dialogs it opens.
+			Timer dialogs = new Timer { Interval = 200 };
+			dialogs.Tick += answer;
+			dialogs.Start();
+			Timer script = new Timer { Interval = 300 };
+			script.Tick += step;
+			script.Start();
 		}
 
-		private static void tick(object sender, EventArgs e)
+		private static Form modal()
 		{
 			Form top = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible);
-			if (top != null && top.Modal)
+			return top != null && top.Modal ? top : null;
+		}
+
+		private static void answer(object sender, EventArgs e)
+		{
+			Form top = modal();
+			if (top != null)
 			{
 				string text = top.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(top) as string;
 				if (text != null) Messages.Add(text);
@@ -68,9 +79,12 @@ namespace TALDATIA.Tests
 					fail("unexpected dialog: " + top.Text + " " + text);
 					(buttons.FirstOrDefault(b => b.Text == "No" || b.Text == "Cancel") ?? buttons.First()).PerformClick();
 				}
-				return;
 			}
-			if (busy) return;
+		}
+
+		private static void step(object sender, EventArgs e)
+		{
+			if (busy || modal() != null) return;
 			busy = true;
 			try
 			{
@@ -92,6 +106,7 @@ namespace TALDATIA.Tests
 		private static void fail(string message)
 		{
 			error = error ?? message;
+			Console.Error.WriteLine(message);
 			AppDomain.CurrentDomain.SetData("error", error);
 		}
 
@@ -125,6 +140,18 @@ namespace TALDATIA.Tests
 		public static T Find<T>(Control parent, string name) where T : Control
 		{
 			return (T)parent.Controls.Find(name, true).First();
+		}
+
+		/// <summary>A private field of the program's own objects: a menu item, a control, a value.</summary>
+		public static T Field<T>(object owner, string name)
+		{
+			return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner);
+		}
+
+		/// <summary>Clicks a menu item of the open window of that type.</summary>
+		public static void Menu<T>(string name) where T : Form
+		{
+			Field<ToolStripMenuItem>(Open<T>(), name).PerformClick();
 		}
 
 		public static T Open<T>() where T : Form
