@@ -678,7 +678,7 @@ namespace TALDATIA
                         emptyData.PositionLonEW = 255;
                         this.SetWaypointDataWithSort(emptyData);
 
-                        // Each route has every occurrence of the vacated waypoint's Number
+                        // Each route has every occurrence of the deleted waypoint's Number
                         // replaced by 255, moved to the end of the member list. This keeps the
                         // remaining members contiguous.
                         foreach(RouteData data in this.getRouteDataList())
@@ -686,12 +686,12 @@ namespace TALDATIA
                             List<int> temp = new List<int>(data.MemberNumberArray);
                             for (int k = 0; k < data.MemberNumberArray.Length; k++)
                             {
-                                if (data.MemberNumberArray[k] == emptyData.Number)
+                                if (data.MemberNumberArray[k] == delDataList[i].Number)
                                 {
                                         // List.Remove drops only the first match, and one 255 is
                                         // appended for each match. The array length therefore
                                         // stays the same.
-                                        temp.Remove(emptyData.Number);
+                                        temp.Remove(delDataList[i].Number);
                                         temp.Add(255);
                                 }
                             }

@@ -908,7 +908,7 @@ namespace TALDATIA
             }
 
             //グループMMSI
-            tempMemPos += RXOTHERCALLLOGDATA_CH_SIZE;
+            tempMemPos += RXOTHERCALLLOGDATA_CH_SIZE * 2;
             strBCD = getBCD(tempMemPos, ((YCE12Utility.GroupMMSILength + 1) / 2));
             if (!string.IsNullOrEmpty(strBCD))
             {

@@ -1086,7 +1086,7 @@ namespace TALDATIA
             }
 
             //グループMMSI
-            tempMemPos += TRANSMITTEDLOGDATA_CH_SIZE;
+            tempMemPos += TRANSMITTEDLOGDATA_CH_SIZE * 2;
             strBCD = getBCD(tempMemPos, ((YCE12Utility.GroupMMSILength + 1) / 2));
             if (!string.IsNullOrEmpty(strBCD))
             {

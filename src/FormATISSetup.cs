@@ -20,6 +20,9 @@ namespace TALDATIA
         private bool _Initializing = true;
         // YCE14-52トルコ対応
         private const int MAX_ATIS_CODE_REGISTRATION_COUNT = 100;
+        // The code entered when Save was clicked. Under Mono the dialog that disables this page
+        // also refreshes it from the data, which empties the box before registerATISCode runs.
+        private string _enteredATISCode;
 
         private IContainer components = null;
         private Label labelATISSetupUsableATISCHGroup;
@@ -298,6 +301,7 @@ namespace TALDATIA
 
             // The dialog calls registerATISCode through this delegate, so storing the code,
             // counting it and writing it all happen while the dialog is open.
+            _enteredATISCode = atisTextBoxATISCode.Text;
             FormRegisterATISCode formRegisterATISCode = new FormRegisterATISCode(new FormProgramToRadio.Register(this.registerATISCode));
 
             // 登録前に確認のための画面を表示する。
@@ -338,7 +342,7 @@ namespace TALDATIA
 
             // The code and the count are stored before the radio write starts, so the failure path
             // in the save click has to undo both.
-            dm.SetData(DataManager.DataManagerID.ATISCode, this.atisTextBoxATISCode.Text);
+            dm.SetData(DataManager.DataManagerID.ATISCode, this._enteredATISCode);
 
             // YCE14-52トルコ対応
             int rRegistCount = (int)dm.GetData(DataManager.DataManagerID.ATISCodeRegistrationCount);

@@ -424,12 +424,12 @@ namespace TALDATIA
                 dManager.SetData(DataManager.DataManagerID.ATISCode, beforeATISCode);
 
                 //　戻した数だけ解除可能数を戻す
-                int unregistrationCount = (int)dManager.GetData(DataManager.DataManagerID.ATISCodeRegistrationCount);
+                int unregistrationCount = (int)dManager.GetData(DataManager.DataManagerID.ATISCodeUnregistrationCount);
                 if (unregistrationCount > 0)
                 {
                     unregistrationCount--;
                 }
-                dManager.SetData(DataManager.DataManagerID.ATISCodeRegistrationCount, unregistrationCount);
+                dManager.SetData(DataManager.DataManagerID.ATISCodeUnregistrationCount, unregistrationCount);
             }
 
             // モードを退避所から戻す

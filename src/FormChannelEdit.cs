@@ -190,10 +190,14 @@ namespace TALDATIA
             {
                 ids.Add((DataManager.DataManagerID)Enum.Parse(typeof(DataManager.DataManagerID), "CHG" + this._Group + name));
             }
-            // The last channels point into the group the radio uses.
+            // The last channels point into the group the radio uses, the last channel only in the
+            // number display mode, as the list pages' DELETE has it.
             if ((int)dm.GetData(DataManager.DataManagerID.UICChannelGroup) == this._Group - 1)
             {
-                ids.Add(DataManager.DataManagerID.LastChannel);
+                if ((int)dm.GetData(DataManager.DataManagerID.ChannelDisplayMode) == 0)
+                {
+                    ids.Add(DataManager.DataManagerID.LastChannel);
+                }
                 ids.Add(DataManager.DataManagerID.MarineEXPChannel);
             }
             foreach (DataManager.DataManagerID id in ids)

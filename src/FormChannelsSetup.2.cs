@@ -435,13 +435,13 @@ namespace TALDATIA
         }
 
         /// <summary>
-        /// Converts a stored channel number into the key used by the combo box. 65535 means "none"
-        /// and maps to key 0, the "none" entry. For example, 65535 becomes 0, and 130 stays 130.
-        /// Only 65535 is treated as "none" here.
+        /// Converts a stored channel number into the key used by the combo box. 65535 (priority and
+        /// sub) and 255 (presets) mean "none" and map to key 0, the "none" entry. For example,
+        /// 65535 becomes 0, and 130 stays 130.
         /// </summary>
         private int getchIndex(int index, Dictionary<int, string> channelList)
         {
-            if (index == 65535)
+            if (index == 65535 || index == 255)
             {
                 index = 0;
             }

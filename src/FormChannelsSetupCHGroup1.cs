@@ -201,8 +201,8 @@ namespace TALDATIA
                 // into 7 for the lookup.
                 int index = Convert.ToInt32(dataGridViewChannelsSetupCHGroup1.Rows[e.RowIndex].Cells[columnChannelsSetupCHGroup1Index.Index].Value);
                 ChannelData data = dataManger.GetChannelData(1, index);
-                // The edited name is always stored as DealerName.
-                data.DealerName = newName;
+                // The edited name is stored as UserName, which the grid shows before DealerName.
+                data.UserName = newName;
                 dataManger.SetChannelData(1, data);
             }
 

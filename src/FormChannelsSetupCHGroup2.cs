@@ -114,7 +114,7 @@ namespace TALDATIA
                 row.Cells[this.columnChannelsSetupCHGroup2ChNo.Index].Style.BackColor = System.Drawing.Color.LightGray;
 
                 // A non-empty UserName is shown in place of DealerName. An edit in this column is
-                // always written to DealerName.
+                // written to UserName.
                 if (string.IsNullOrEmpty(data.UserName))
                 {
                     row.Cells[this.columnChannelsSetupCHGroup2ChannelName.Index].Value = data.DealerName;
@@ -225,7 +225,7 @@ namespace TALDATIA
                 // Group 2 matches the ChannelGroup2 list shown in the grid.
                 var channelData = dataManager.GetChannelData(2, channelIndex);
 
-                channelData.DealerName = channelName;
+                channelData.UserName = channelName;
                 dataManager.SetChannelData(2, channelData);
             }
 

@@ -128,7 +128,7 @@ namespace TALDATIA
                 if (string.IsNullOrEmpty(userName)) { userName = string.Empty; }
                 int index = Convert.ToInt32(dataGridViewChannelsSetupCHGroup3.Rows[e.RowIndex].Cells[columnChannelsSetupCHGroup3Index.Index].Value);
                 ChannelData channelData = dataManager.GetChannelData(3, index);
-                channelData.DealerName = userName;
+                channelData.UserName = userName;
                 dataManager.SetChannelData(3, channelData);
             }
 

@@ -21,6 +21,12 @@ namespace TALDATIA
         private const int MAX_USER_MMSI_REGISTRATION_COUNT = 100;
 
         /// <summary>
+        /// The MMSI entered when Save MMSI was clicked. Under Mono the dialog that disables this
+        /// page also refreshes it from the data, which empties the box before registerMMSI runs.
+        /// </summary>
+        private string _enteredMMSI;
+
+        /// <summary>
         /// コンストラクタ
         /// </summary>
         public FormDSCSetup()
@@ -925,6 +931,7 @@ namespace TALDATIA
                 return;
             }
 
+            _enteredMMSI = userMMSITextBoxDSCSetupMMSI.Text;
             //画面遷移を行うために、ShowDialogを実行して勝手に処理を進めてもらい、その結果を受け取る
             FormRegisterMMSI FormRegisterMMSIwindow = new FormRegisterMMSI(new FormProgramToRadio.Register(registerMMSI));
             FormRegisterMMSIwindow.ShowDialog(this);
@@ -967,7 +974,7 @@ namespace TALDATIA
             DataManager dataManagerSetupMMSI = YCE12Utility.GetDataManager();
             // The MMSI is stored before the radio write starts. If the dialog later reports a
             // failed write, the click handler replaces it with the cleared value.
-            dataManagerSetupMMSI.SetData(DataManager.DataManagerID.UserMMSI, userMMSITextBoxDSCSetupMMSI.Text);
+            dataManagerSetupMMSI.SetData(DataManager.DataManagerID.UserMMSI, _enteredMMSI);
 
             // MMSI入力登録回数を記録する
             int registrationCount = (int)dataManagerSetupMMSI.GetData(DataManager.DataManagerID.UserMMSIRegistrationCount);

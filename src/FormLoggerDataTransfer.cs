@@ -356,9 +356,14 @@ namespace TALDATIA
                     // the final report.
                     worker.ReportProgress(_logMng.GetProgress());
 
-                    _Status = SerialStatus.Processing;
                     // イベントを初期化
                     _waitEvent.Reset();
+                    // The last reply can arrive between the loop test and the reset above, so the
+                    // status is left as the handler set it and looked at again before waiting.
+                    if (_Status == SerialStatus.Success)
+                    {
+                        break;
+                    }
 
                     // 受信待ちを行なう
                     if (wait() == SerialStatus.Cancel)

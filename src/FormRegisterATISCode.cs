@@ -74,13 +74,11 @@ namespace TALDATIA
 
         private void buttonRegisterATISCodeNo_Click(object sender, EventArgs e)
         {
-            this.Dispose();
             this.Close();
         }
 
         private void buttonRegisterATISCodeOk_Click(object sender, EventArgs e)
         {
-            this.Dispose();
             this.Close();
         }
 

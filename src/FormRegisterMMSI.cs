@@ -73,13 +73,11 @@ namespace TALDATIA
 
         private void buttonRegisterMMSINo_Click(object sender, EventArgs e)
         {
-            this.Dispose();
             this.Close();
         }
 
         private void buttonRegisterMMSIOk_Click(object sender, EventArgs e)
         {
-            this.Dispose();
             this.Close();
         }
 

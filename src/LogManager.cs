@@ -258,7 +258,7 @@ namespace TALDATIA
 				work -= 127;
 				work = Math.Pow( 2, work );
 				double work2 = (uint)( ui2 & 8388607 );
-				work2 = 1 + work2 / 8388607;
+				work2 = 1 + work2 / 8388608;
 				pd.Latitude = work2 * work;
 				// The sign comes from the first hex digit of the last byte pair, which is the top
 				// bit of the value.
@@ -275,7 +275,7 @@ namespace TALDATIA
 				work -= 127;
 				work = Math.Pow( 2, work );
 				work2 = (uint)( ui3 & 8388607 );
-				work2 = 1 + work2 / 8388607;
+				work2 = 1 + work2 / 8388608;
 				pd.Longitude = work2 * work;
 				if ( Convert.ToByte( lon.PadLeft( 8, '0' ).Substring( 6, 1 ), 16 ) >= 8 )
 				{

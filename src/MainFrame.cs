@@ -427,9 +427,14 @@ namespace TALDATIA
                 }
                 else if (tag == YCE12Resources.Menu05)
                 {
-                    // Empties the pool, so SetEXPChannelsSubNode adds no EXP channel nodes after a
-                    // reset.
+                    // The pool holds a node for each possible EXP channel; the tree shows one per
+                    // channel.
                     _EXPChannelsSubNode.Clear();
+                    for (int i = 0; i < YCE12Utility.MaxEXPChannelsCount; i++)
+                    {
+                        _EXPChannelsSubNode.Add(new TreeNode());
+                    }
+                    SetEXPChannelsSubNode();
                 }
             }
 
@@ -816,6 +821,13 @@ namespace TALDATIA
 
             Initialize();
 
+            // The default data is loaded data too: the YCE15 mode keeps the tree and file
+            // commands shown, as after opening a file.
+            if (YCE12Utility.GetDataManager().StartupMode == YCE12Utility.StartupMode.YCE15)
+            {
+                updateTreeAndToolBarDispForUser(true);
+            }
+
             return true;
         }
 
@@ -866,6 +878,9 @@ namespace TALDATIA
                 // happens only when the Menu04_03_04 node exists in the YCE12 mode.
                 TreeNode cloneUsableChannelsNode = _VisibleChangeAbleTreeNode[YCE12Resources.Menu04_03];
                 TreeNode usableChannelsNode = findNode(YCE12Resources.Menu04_03);
+                // A usable channels page that changes the tree keeps its node selected.
+                TreeNode selectedNode = treeViewStart.SelectedNode;
+                string selectedName = (selectedNode != null && selectedNode.Parent == usableChannelsNode) ? selectedNode.Name : null;
                 usableChannelsNode.Nodes.Clear();
 
                 if (chGroup1Usable)
@@ -893,6 +908,11 @@ namespace TALDATIA
 
                 // The WX group node at index 4 is always added last, after the optional RG node.
                 usableChannelsNode.Nodes.Add(cloneUsableChannelsNode.Nodes[4]);
+
+                if (selectedName != null)
+                {
+                    treeViewStart.SelectedNode = usableChannelsNode.Nodes[selectedName];
+                }
 
                 TreeNode cloneEXPChannelsNode = _VisibleChangeAbleTreeNode[YCE12Resources.Menu05];
                 if (findNode(YCE12Resources.Menu05) == null)
@@ -941,11 +961,12 @@ namespace TALDATIA
                 channelsNode.Nodes.Add(cloneChannelsNode.Nodes[2]);
             }
 
-            // Order matters: the clone's children are 0-2 groups, 3 RG, 4 WX, 5 EXP, and after
-            // this they appear as groups, then EXP, then RG or WX based on the flags below. The WX
-            // group index 4 is used when EXP channels exist, and the RG index 3 when weather
-            // channels exist.
-            channelsNode.Nodes.Add(cloneChannelsNode.Nodes[5]);
+            // The clone's children are 0-2 groups, 3 WX, 4 EXP, 5 RG; RG, WX and EXP appear only
+            // when the data holds such channels.
+            if (rgChannelsCount > 0)
+            {
+                channelsNode.Nodes.Add(cloneChannelsNode.Nodes[5]);
+            }
 
             if (weatherEnabled)
             {

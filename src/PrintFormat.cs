@@ -1256,7 +1256,7 @@ namespace TALDATIA
                     }
 
                     dataStringBuilder.Append(String.Format("{0,-9}{1,-15}{2,-19}{3,-8}", (i + 1).ToString("D2"),
-                        weatherChannel[i].Frequency, channelName, memory));
+                        getFrequencyString(weatherChannel[i].Frequency), channelName, memory));
                     dataStringBuilder.Append(Environment.NewLine);
                 }
 

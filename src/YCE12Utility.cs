@@ -173,8 +173,8 @@ namespace TALDATIA
         internal enum LocationFormatType { Default = 0, DDDMMSS = 1, DDDMMMM = 2 }
 
         // 緯度経度の向き(データはbyteで保持)
-        internal enum NS : byte { N = 0, S = 1 }
-        internal enum EW : byte { E = 0, W = 1 }
+        internal enum NS : byte { N = (byte)'N', S = (byte)'S' }
+        internal enum EW : byte { E = (byte)'E', W = (byte)'W' }
 
         // DSCセットアップ(boolのデータは0/1で引く)
         internal enum IndividualReply { Manual = 0, Auto = 1 }

@@ -1,0 +1,305 @@
+extern alias yce12;
+using System;
+using System.Collections;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+using Main = yce12::TALDATIA.MainFrame;
+using Res = yce12::TALDATIA.YCE12Resources;
+using Util = yce12::TALDATIA.YCE12Utility;
+using DM = yce12::TALDATIA.DataManager;
+using ID = yce12::TALDATIA.DataManager.DataManagerID;
+
+namespace TALDATIA.Tests
+{
+	/// <summary>The YCE12-mode program, started as a user starts it.</summary>
+	public class YCE12ModeTests
+	{
+		[Fact]
+		public void StartsWithRegionMenuAndAdvancedNodes()
+		{
+			Driver.Run("YCE12.exe", StartScript);
+		}
+
+		public static IEnumerable StartScript()
+		{
+			Main main = Driver.Open<Main>();
+			Assert.Contains("YCE12 mode", main.Text);
+			ToolStripMenuItem region = Driver.Field<ToolStripMenuItem>(main, "toolStripMenuItemDestination");
+			Assert.True(region.Visible);
+			Assert.Equal(new[] { "EXP", "USA" }, region.DropDownItems.Cast<ToolStripMenuItem>().Select(i => i.Text).OrderBy(t => t));
+			TreeView tree = Driver.Field<TreeView>(main, "treeViewStart");
+			Assert.NotEmpty(tree.Nodes.Find(Res.Menu04, false));
+			Assert.NotEmpty(tree.Nodes.Find(Res.Menu05, false));
+			yield return null;
+		}
+
+		/// <summary>Selects a tree node and returns the page it shows.</summary>
+		private static T Page<T>(string node) where T : Form
+		{
+			Main main = Driver.Open<Main>();
+			TreeView tree = Driver.Field<TreeView>(main, "treeViewStart");
+			tree.SelectedNode = tree.Nodes.Find(node, true).First();
+			return (T)Shown();
+		}
+
+		/// <summary>The page the panel shows now.</summary>
+		private static Form Shown()
+		{
+			return Driver.Field<Form>(Driver.Open<Main>(), "_DispForm");
+		}
+
+		private static object Data(string id)
+		{
+			return Util.GetDataManager().GetData((ID)System.Enum.Parse(typeof(ID), id));
+		}
+
+		[Fact]
+		public void RegionMenuAndOpenOfAnotherRegion()
+		{
+			UserProgramTests.DatFile("usa.dat", File.ReadAllBytes(Path.Combine(Driver.Folder, "USA_0367.ini")));
+			Driver.Run("YCE12.exe", RegionScript);
+		}
+
+		public static IEnumerable RegionScript()
+		{
+			Main main = Driver.Open<Main>();
+			ToolStripMenuItem region = Driver.Field<ToolStripMenuItem>(main, "toolStripMenuItemDestination");
+			ToolStripMenuItem exp = region.DropDownItems.Cast<ToolStripMenuItem>().First(i => i.Text == "EXP");
+			Driver.Answer(Driver.Click("OK"));
+			exp.PerformClick();
+			yield return null;
+			Assert.Equal("EXP", Util.GetDataManager().CurrentDestination);
+			Assert.True(exp.Checked);
+			Assert.Equal(File.ReadAllBytes(Path.Combine(Driver.Folder, "EXP_0367.ini")), Util.GetDataManager().BinaryData);
+			Driver.Answer(Driver.File(Path.Combine(Path.GetTempPath(), "taldatia-tests", "usa.dat")), Driver.Click("Yes"));
+			Driver.Menu<Main>("toolStripMenuItemOpen");
+			yield return null;
+			Assert.Equal("USA", Util.GetDataManager().CurrentDestination);
+			Assert.False(exp.Checked);
+			Assert.Equal(2, Driver.Messages.Count);
+		}
+
+		[Fact]
+		public void AdvancedSetupEditsReachTheImage()
+		{
+			Driver.Run("YCE12.exe", AdvancedSetupScript);
+		}
+
+		public static IEnumerable AdvancedSetupScript()
+		{
+			yce12::TALDATIA.FormAdvancedSetup page = Page<yce12::TALDATIA.FormAdvancedSetup>(Res.Menu04);
+			yield return null;
+			CheckBox group2 = Driver.Find<CheckBox>(page, "checkBoxAdvancedSetupGroup2");
+			group2.Checked = true;
+			Util.GetDataManager().SetData(ID.UICChannelGroup, 1);
+			group2.Checked = false;
+			Assert.Equal(0, Data("UsableCHGroup2"));
+			Assert.Equal(Util.GetDataManager().CurrentDestination == "USA" ? 0 : 2, Data("UICChannelGroup"));
+			TreeView tree = Driver.Field<TreeView>(Driver.Open<Main>(), "treeViewStart");
+			Assert.Empty(tree.Nodes.Find(Res.Menu04_03_02, true));
+			Driver.Find<TextBox>(page, "chGroupNameTextBoxAdvancedSetupGroup1").Text = "ABC";
+			Assert.Equal("ABC", Data("CHG1GroupName"));
+			Driver.Find<ComboBox>(page, "comboBoxAdvancedSetupTXPoDisplay").SelectedIndex = 1;
+			Driver.Find<ComboBox>(page, "comboBoxAdvancedSetupSCAN").SelectedItem = "Disable";
+			Driver.Find<ComboBox>(page, "comboBoxAdvancedSetupDualWatch").SelectedItem = "Disable";
+			Assert.Equal(new object[] { 1, 0, 0 }, new[] { Data("TxPoDisplay"), Data("Scan"), Data("DualWatch") });
+			Assert.True(Util.GetDataManager().Edited);
+		}
+
+		[Fact]
+		public void UsableCHGroup1And2NewEditDelete()
+		{
+			Driver.Run("YCE12.exe", UsableCHGroupsScript);
+		}
+
+		public static IEnumerable UsableCHGroupsScript()
+		{
+			foreach (int g in new[] { 1, 2 })
+			{
+				DM dm = Util.GetDataManager();
+				dm.SetData((ID)System.Enum.Parse(typeof(ID), "UsableCHGroup" + g), 1);
+				Driver.Open<Main>().TreeDisplayChanged();
+				Page<Form>(g == 1 ? Res.Menu04_03_01 : Res.Menu04_03_02);
+				yield return null;
+				Form list = Shown();
+				DataGridView grid = Driver.Find<DataGridView>(list, "dataGridViewUsableChannelsCHGroup" + g);
+				grid.Rows[0].Cells["columnUsableChannelsCHGroup" + g + "ChannelName"].Value = "RENAMED";
+				Assert.Equal("RENAMED", dm.GetChannelData(g, 0).DealerName);
+				string third = dm.GetChannelData(g, 2).CHDisp;
+				ID preset = (ID)System.Enum.Parse(typeof(ID), "CHG" + g + "PresetCH1");
+				dm.SetData(preset, 3);
+				grid.ClearSelection();
+				grid.Rows[1].Selected = true;
+				Driver.Find<Button>(list, "buttonUsableChannelGroup" + g + "New").PerformClick();
+				yield return null;
+				Form edit = Shown();
+				Assert.IsType<yce12::TALDATIA.FormChannelEdit>(edit);
+				Driver.Find<TextBox>(edit, "textBoxChannelEditCHNo").Text = "99";
+				Driver.Find<MaskedTextBox>(edit, "frequencyTextBoxChannelEditTXFrequency").Text = "157.000";
+				Driver.Find<TextBox>(edit, "chNameTextBoxChannelEditCHName").Text = "NEWCH";
+				Driver.Find<Button>(edit, "buttonChannelEditSave").PerformClick();
+				yield return null;
+				Assert.Same(list, Shown());
+				Assert.Equal(new[] { "99", "157000", "NEWCH", third }, new[] { dm.GetChannelData(g, 2).CHDisp, dm.GetChannelData(g, 2).FrequencyTx, dm.GetChannelData(g, 2).DealerName, dm.GetChannelData(g, 3).CHDisp });
+				Assert.Equal(4, dm.GetData(preset));
+				Assert.True(grid.Rows[2].Selected);
+				Driver.Find<Button>(list, "buttonUsableChannelGroup" + g + "Edit").PerformClick();
+				yield return null;
+				edit = Shown();
+				Assert.Equal("99", Driver.Find<TextBox>(edit, "textBoxChannelEditCHNo").Text);
+				Driver.Find<TextBox>(edit, "chNameTextBoxChannelEditCHName").Text = "EDITED";
+				Driver.Find<Button>(edit, "buttonChannelEditSave").PerformClick();
+				yield return null;
+				Assert.Equal("EDITED", dm.GetChannelData(g, 2).DealerName);
+				grid.ClearSelection();
+				grid.Rows[2].Selected = true;
+				Driver.Answer(Driver.Click("Yes"));
+				Driver.Find<Button>(list, "buttonUsableChannelGroup" + g + "Delete").PerformClick();
+				yield return null;
+				Assert.Equal(third, dm.GetChannelData(g, 2).CHDisp);
+				Assert.Equal(3, dm.GetData(preset));
+			}
+		}
+
+		[Fact]
+		public void UsableCHGroup3WXAndRGChannels()
+		{
+			Driver.Run("YCE12.exe", UsableOtherChannelsScript);
+		}
+
+		public static IEnumerable UsableOtherChannelsScript()
+		{
+			DM dm = Util.GetDataManager();
+			dm.SetData(ID.UsableCHGroup3, 1);
+			Driver.Open<Main>().TreeDisplayChanged();
+			Page<Form>(Res.Menu04_03_03);
+			yield return null;
+			DataGridView grid = Driver.Find<DataGridView>(Shown(), "dataGridViewUsableChannelsCHGroup3");
+			grid.Rows[1].Cells["columnUsableChannelsCHGroup3ChannelName"].Value = "GROUP3";
+			grid.Rows[1].Cells["columnUsableChannelsCHGroup3PO"].Value = 1;
+			Assert.Equal("GROUP3", dm.GetChannelData(3, 1).DealerName);
+			Assert.Equal(1, dm.GetChannelData(3, 1).TXPO);
+
+			Page<Form>(Res.Menu04_03_05);
+			yield return null;
+			grid = Driver.Find<DataGridView>(Shown(), "dataGridViewUsableChannelsWXCHGroup");
+			bool enable = (bool)grid.Rows[0].Cells["columnUsableChannelsWXCHGroupEnable"].Value;
+			grid.Rows[0].Cells["columnUsableChannelsWXCHGroupEnable"].Value = !enable;
+			Assert.Same(grid.Parent, Driver.Field<Form>(Driver.Open<Main>(), "_DispForm"));
+			grid.Rows[0].Cells["columnUsableChannelsWXCHGroupChannelName"].Value = "WEATHER";
+			Assert.Equal(new object[] { !enable, "WEATHER" }, new object[] { dm.GetWeatherChannelData(0).Enable == 1, dm.GetWeatherChannelData(0).DealerName });
+
+			Page<Form>(Res.Menu04_03_04);
+			yield return null;
+			Form list = Shown();
+			int count = ((System.Collections.Generic.List<yce12::TALDATIA.RGChannelData>)dm.GetData(ID.ListRGChannels)).Count;
+			Driver.Find<Button>(list, "buttonRGChannelsNEW").PerformClick();
+			yield return null;
+			Form edit = Shown();
+			Driver.Find<TextBox>(edit, "chDispTextBoxRGChannelsCHDisp1").Text = "R";
+			Driver.Find<TextBox>(edit, "chDispTextBoxRGChannelsCHDisp2").Text = "1";
+			Driver.Find<MaskedTextBox>(edit, "frequencyTextBoxRGChannelsEditRXFrequency").Text = "157.000";
+			Driver.Find<TextBox>(edit, "chNameTextBoxRGChannelEditCHName").Text = "RGNEW";
+			Driver.Find<CheckBox>(edit, "checkBoxChGroup1").Checked = true;
+			Driver.Find<Button>(edit, "buttonRGChannelsEditSave").PerformClick();
+			yield return null;
+			Assert.Same(list, Shown());
+			Assert.Equal(count + 1, ((System.Collections.Generic.List<yce12::TALDATIA.RGChannelData>)dm.GetData(ID.ListRGChannels)).Count);
+			yce12::TALDATIA.RGChannelData rg = dm.GetRGChannelData(count);
+			Assert.Equal(new object[] { 'R', '1', "157000", "RGNEW", true }, new object[] { rg.CH1, rg.CH2, rg.FrequencyRX, rg.ChannelName, rg.ChGroup1Enable });
+			DataGridView rgGrid = Driver.Find<DataGridView>(list, "dataGridViewRGChannels");
+			rgGrid.ClearSelection();
+			rgGrid.Rows[count].Selected = true;
+			Driver.Find<Button>(list, "buttonRGChannelsEDIT").PerformClick();
+			yield return null;
+			edit = Shown();
+			Assert.Equal("RGNEW", Driver.Find<TextBox>(edit, "chNameTextBoxRGChannelEditCHName").Text);
+			Driver.Find<TextBox>(edit, "chNameTextBoxRGChannelEditCHName").Text = "RGEDIT";
+			Driver.Find<Button>(edit, "buttonRGChannelsEditSave").PerformClick();
+			yield return null;
+			Assert.Equal("RGEDIT", dm.GetRGChannelData(count).ChannelName);
+		}
+
+		[Fact]
+		public void EXPChannelsNewAndEdit()
+		{
+			Driver.Run("YCE12.exe", EXPChannelsScript);
+		}
+
+		public static IEnumerable EXPChannelsScript()
+		{
+			DM dm = Util.GetDataManager();
+			Page<Form>(Res.Menu05);
+			yield return null;
+			Form list = Shown();
+			int count = ((System.Collections.Generic.List<yce12::TALDATIA.EXPChannelData>)dm.GetData(ID.ListEXPChannels)).Count;
+			TreeView tree = Driver.Field<TreeView>(Driver.Open<Main>(), "treeViewStart");
+			Assert.Equal(count, tree.Nodes[Res.Menu05].Nodes.Count);
+			Driver.Find<Button>(list, "buttonEXPChannelsNEW").PerformClick();
+			yield return null;
+			Form edit = Shown();
+			Driver.Find<TextBox>(edit, "chDispTextBoxEXPChannelsCHDisp1").Text = "E";
+			Driver.Find<TextBox>(edit, "chDispTextBoxEXPChannelsCHDisp2").Text = "7";
+			Driver.Find<MaskedTextBox>(edit, "frequencyTextBoxEXPChannelsEditRXFrequency").Text = "157.025";
+			Driver.Find<TextBox>(edit, "chNameTextBoxEXPChannelEditCHName").Text = "EXPNEW";
+			Driver.Find<CheckBox>(edit, "checkBoxChGroup2").Checked = true;
+			Driver.Find<Button>(edit, "buttonEXPChannelsEditSave").PerformClick();
+			yield return null;
+			Assert.Same(list, Shown());
+			yce12::TALDATIA.EXPChannelData exp = dm.GetEXPChannelData(count);
+			Assert.Equal(new object[] { 'E', '7', "157025", "EXPNEW", true }, new object[] { exp.CH1, exp.CH2, exp.FrequencyRX, exp.ChannelName, exp.ChGroup2Enable });
+			Assert.Equal(count + 1, tree.Nodes[Res.Menu05].Nodes.Count);
+			tree.SelectedNode = tree.Nodes[Res.Menu05].Nodes[count];
+			yield return null;
+			edit = Shown();
+			Assert.Equal("EXPNEW", Driver.Find<TextBox>(edit, "chNameTextBoxEXPChannelEditCHName").Text);
+			Driver.Find<TextBox>(edit, "chNameTextBoxEXPChannelEditCHName").Text = "EXPEDIT";
+			Driver.Find<CheckBox>(edit, "checkBoxEXPChannelsEditLowPowerOnly").Checked = true;
+			Driver.Find<Button>(edit, "buttonEXPChannelsEditSave").PerformClick();
+			yield return null;
+			exp = dm.GetEXPChannelData(count);
+			Assert.Equal(new object[] { "EXPEDIT", 1 }, new object[] { exp.ChannelName, (int)exp.LowPowerOnly });
+		}
+
+		[Fact]
+		public void AdvancedDSCSetupMatrixAndMenus()
+		{
+			Driver.Run("YCE12.exe", AdvancedDSCScript);
+		}
+
+		public static IEnumerable AdvancedDSCScript()
+		{
+			DM dm = Util.GetDataManager();
+			Form page = Page<Form>(Res.Menu04_01);
+			yield return null;
+			ID[] ids = ((ID[])System.Enum.GetValues(typeof(ID))).Where(id => { try { object v = dm.GetData(id); return v is ValueType || v is string; } catch (System.Collections.Generic.KeyNotFoundException) { return false; } }).ToArray();
+			foreach (ComboBox combo in page.Controls.Find("tabControlAdvancedSetupDSCSetup", false)[0].Controls.Cast<Control>().SelectMany(t => t.Controls.OfType<ComboBox>()))
+			{
+				string name = combo.Name.Replace("comboBoxAdvancedSetup", "").Replace("AllShipsCall", "ALLShipCall");
+				object[] before = ids.Select(id => dm.GetData(id)).ToArray();
+				combo.SelectedIndex = (combo.SelectedIndex + 1) % combo.Items.Count;
+				Assert.Equal(new[] { name }, ids.Where((id, i) => !Equals(before[i], dm.GetData(id))).Select(id => id.ToString()));
+			}
+		}
+
+		[Fact]
+		public void AdvancedATISSetupEnable()
+		{
+			Driver.Run("YCE12.exe", AdvancedATISScript);
+		}
+
+		public static IEnumerable AdvancedATISScript()
+		{
+			DM dm = Util.GetDataManager();
+			Form page = Page<Form>(Res.Menu04_02);
+			yield return null;
+			CheckBox enable = Driver.Find<CheckBox>(page, "checkBoxAdvancedSetupATISSetupATISEnable");
+			enable.Checked = !enable.Checked;
+			Assert.Equal(enable.Checked, System.Convert.ToBoolean(dm.GetData(ID.ATISEnable)));
+			TreeView tree = Driver.Field<TreeView>(Driver.Open<Main>(), "treeViewStart");
+			Assert.Equal(enable.Checked, tree.Nodes.Find(Res.Menu01_07, true).Any());
+		}
+	}
+}
