@@ -301,5 +301,125 @@ namespace TALDATIA.Tests
 			TreeView tree = Driver.Field<TreeView>(Driver.Open<Main>(), "treeViewStart");
 			Assert.Equal(enable.Checked, tree.Nodes.Find(Res.Menu01_07, true).Any());
 		}
+
+		/// <summary>The EXP default image, which the program falls back to at start when the radio's model has no image.</summary>
+		private static byte[] DefaultImage()
+		{
+			return File.ReadAllBytes(Path.Combine(Driver.Folder, "EXP_0367.ini"));
+		}
+
+		/// <summary>The default image with every byte between the region and the footer changed.</summary>
+		private static byte[] Changed()
+		{
+			byte[] image = DefaultImage();
+			for (int i = 272; i < 32766; i++) image[i] ^= 0x55;
+			return image;
+		}
+
+		/// <summary>Answers the start's fallback warning, then runs the steps.</summary>
+		private static IEnumerable WithRadio(IEnumerable steps)
+		{
+			Driver.Answer(Driver.Click("OK"));
+			return steps;
+		}
+
+		/// <summary>Option ▸ Port ▸ the stand-in's port.</summary>
+		private static void ChoosePort()
+		{
+			ToolStripMenuItem port = Driver.Field<ToolStripMenuItem>(Driver.Open<Main>(), "toolStripMenuItemPort");
+			port.ShowDropDown();
+			port.DropDownItems.Cast<ToolStripItem>().First(item => item.Text == Radio.Caption + "(" + Radio.Port + ")").PerformClick();
+			port.HideDropDown();
+		}
+
+		/// <summary>Answers the next dialog that is not a transfer's progress dialog (those close by themselves).</summary>
+		private static Action<Form> After(Action<Form> action)
+		{
+			return form =>
+			{
+				if (form is yce12::TALDATIA.FormReadFromRadio || form is yce12::TALDATIA.FormProgramToRadio) Driver.Answer(After(action));
+				else action(form);
+			};
+		}
+
+		private static int Case { get { return int.Parse(Environment.GetEnvironmentVariable("YCE12_TEST_CASE")); } }
+
+		[Theory]
+		[InlineData(0)]
+		[InlineData(1)]
+		[InlineData(2)]
+		[InlineData(3)]
+		public void DataClearWritesTheDefaultAreasToTheRadio(int button)
+		{
+			Environment.SetEnvironmentVariable("YCE12_TEST_CASE", button.ToString());
+			using (new Radio(Changed()))
+			{
+				Driver.Run("YCE12.exe", DataClearScript);
+			}
+		}
+
+		public static IEnumerable DataClearScript()
+		{
+			return WithRadio(dataClearSteps());
+		}
+
+		private static IEnumerable dataClearSteps()
+		{
+			yield return null;
+			ChoosePort();
+			DM dm = Util.GetDataManager();
+			dm.SetMemory(0, Changed());
+			Form page = Page<Form>(Res.Menu04_01);
+			yield return null;
+			string name = new[] { "IndividualDirectory", "GroupDirectory", "MMSI", "ALLClear" }[Case];
+			var area = new[] { Util.WriteAreaTableForClearIndividualDirectory, Util.WriteAreaTableForClearGroupDirectory, Util.WriteAreaTableForMMSI, Util.WriteAreaTableForClearAllDscData }[Case];
+			Driver.Answer(Driver.Click("Start"), After(Driver.Click("OK")));
+			Driver.Find<Button>(page, "buttonAdvancedSetupDSCSetup2DataClear" + name).PerformClick();
+			foreach (object step in RadioTests.Until(() => Driver.Messages.Count == 2)) yield return step;
+			Assert.Equal(Res.Dialog00_01, Driver.Messages[1]);
+			byte[] reference = DefaultImage(), changed = Changed();
+			bool[] cleared = new bool[reference.Length];
+			foreach (var w in area) for (int i = w.Position; i < w.Position + w.Size; i++) cleared[i] = true;
+			byte[] expected = Enumerable.Range(0, reference.Length).Select(i => cleared[i] ? reference[i] : changed[i]).ToArray();
+			Assert.Equal(expected, Radio.Memory());
+			Assert.Equal(expected, dm.BinaryData);
+		}
+
+		[Fact]
+		public void AdvancedATISCodeClearEmptiesTheRadiosCode()
+		{
+			DM image = new DM(Util.StartupMode.YCE12);
+			image.SetMemory(0, DefaultImage());
+			image.SetData(ID.ATISEnable, 1);
+			image.SetData(ID.ATISCode, "9211234567");
+			image.SetData(ID.ATISCodeRegistrationCount, 2);
+			using (new Radio(image.BinaryData))
+			{
+				Driver.Run("YCE12.exe", ATISCodeClearScript);
+				DM radio = new DM(Util.StartupMode.YCE12);
+				radio.SetMemory(0, Radio.Memory());
+				Assert.Equal(new object[] { "", 2, 1 }, new[] { radio.GetData(ID.ATISCode), radio.GetData(ID.ATISCodeRegistrationCount), radio.GetData(ID.ATISCodeUnregistrationCount) });
+			}
+		}
+
+		public static IEnumerable ATISCodeClearScript()
+		{
+			return WithRadio(atisCodeClearSteps());
+		}
+
+		private static IEnumerable atisCodeClearSteps()
+		{
+			yield return null;
+			ChoosePort();
+			Util.GetDataManager().SetData(ID.ATISEnable, 1);
+			Form page = Page<Form>(Res.Menu04_02);
+			yield return null;
+			Driver.Answer(Driver.Click("Yes"), After(Driver.Click("OK")));
+			Driver.Find<Button>(page, "buttonAdvancedSetupATISSetupATISCodeClear").PerformClick();
+			foreach (object step in RadioTests.Until(() => Driver.Messages.Count == 3)) yield return step;
+			Assert.Equal(Res.Dialog00_01, Driver.Messages[2]);
+			Assert.Equal("", Data("ATISCode"));
+			Assert.True(Driver.Open<Main>().Enabled);
+		}
 	}
 }
