@@ -370,6 +370,7 @@ namespace TALDATIA.Tests
 			DM dm = Util.GetDataManager();
 			dm.SetMemory(0, Changed());
 			Form page = Page<Form>(Res.Menu04_01);
+			Driver.Find<TabControl>(page, "tabControlAdvancedSetupDSCSetup").SelectedIndex = 1;
 			yield return null;
 			string name = new[] { "IndividualDirectory", "GroupDirectory", "MMSI", "ALLClear" }[Case];
 			var area = new[] { Util.WriteAreaTableForClearIndividualDirectory, Util.WriteAreaTableForClearGroupDirectory, Util.WriteAreaTableForMMSI, Util.WriteAreaTableForClearAllDscData }[Case];
@@ -383,6 +384,7 @@ namespace TALDATIA.Tests
 			byte[] expected = Enumerable.Range(0, reference.Length).Select(i => cleared[i] ? reference[i] : changed[i]).ToArray();
 			Assert.Equal(expected, Radio.Memory());
 			Assert.Equal(expected, dm.BinaryData);
+			Assert.True(Driver.Open<Main>().Enabled);
 		}
 
 		[Fact]
