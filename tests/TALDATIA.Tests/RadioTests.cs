@@ -106,7 +106,7 @@ namespace TALDATIA.Tests
 			Assert.Equal("366123456", Driver.Find<Control>(page, "userMMSITextBoxDSCSetupMMSI").Text);
 		}
 
-		[Fact(Skip = "Hangs about one run in three under Mono, with no window left and the message loop idle; cause not found yet")]
+		[Fact]
 		public void ReadFromAPortWithNoRadioFails()
 		{
 			using (new Radio(null))
@@ -119,9 +119,12 @@ namespace TALDATIA.Tests
 		{
 			YCE12Utility.Timeout = 200;
 			Radio.ChoosePort();
-			Driver.Answer(Driver.Click("OK"), Driver.Click("Cancel"));
+			// The error message comes first, then the full read's dialog; the script waits for both,
+			// or it would end between them.
+			bool cancelled = false;
+			Driver.Answer(Driver.Click("OK"), form => { cancelled = true; Driver.Click("Cancel")(form); });
 			Driver.Menu<MainFrame>("toolStripMenuItemReadFromRadio");
-			foreach (object step in Until(() => Driver.Messages.Count > 0)) yield return step;
+			foreach (object step in Until(() => cancelled)) yield return step;
 			Assert.Equal(new[] { string.Format(YCE12Resources.Dialog00_04, "ReadMemory") }, Driver.Messages);
 		}
 
