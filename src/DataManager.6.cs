@@ -16,9 +16,6 @@ namespace TALDATIA
         // 0xFFFF for none), TX frequency in 25 kHz steps above 156.000 MHz (0xFF for none) and a
         // flag byte. The RX SIMP frequency is the TX frequency, the RX DUP frequency lies 4.600 MHz
         // above it.
-        private const int CHANNELDATA_BASE_FREQUENCY = 156000;
-        private const int CHANNELDATA_FREQUENCY_STEP = 25;
-        private const int CHANNELDATA_DUP_OFFSET = 4600;
         private const byte CHANNELDATA_TXPO_MASK = 0b00000111;
         private const byte CHANNELDATA_PUP_MASK = 0b00001000;
         private const byte CHANNELDATA_SIMPDUP_MASK = 0b00010000;
@@ -528,12 +525,12 @@ namespace TALDATIA
             byte flag = _BinaryData[nMemPos + 3];
             if (_BinaryData[nMemPos + 2] != 0xFF)
             {
-                int freq = CHANNELDATA_BASE_FREQUENCY + _BinaryData[nMemPos + 2] * CHANNELDATA_FREQUENCY_STEP;
+                int freq = YCE12Utility.ChannelBaseFrequency + _BinaryData[nMemPos + 2] * YCE12Utility.ChannelFrequencyStep;
                 item.FrequencyTx = freq.ToString();
                 item.FrequencyRxSIMP = freq.ToString();
                 if ((flag & CHANNELDATA_DUP_MASK) != 0)
                 {
-                    item.FrequencyRxDUP = (freq + CHANNELDATA_DUP_OFFSET).ToString();
+                    item.FrequencyRxDUP = (freq + YCE12Utility.ChannelDuplexOffset).ToString();
                 }
             }
 
@@ -589,7 +586,7 @@ namespace TALDATIA
             byte tx = 0xFF;
             if (!string.IsNullOrEmpty(data.FrequencyTx))
             {
-                tx = (byte)((Convert.ToInt32(data.FrequencyTx.Replace(".", string.Empty)) - CHANNELDATA_BASE_FREQUENCY) / CHANNELDATA_FREQUENCY_STEP);
+                tx = (byte)((Convert.ToInt32(data.FrequencyTx.Replace(".", string.Empty)) - YCE12Utility.ChannelBaseFrequency) / YCE12Utility.ChannelFrequencyStep);
             }
             _BinaryData[nMemPos + 2] = tx;
 

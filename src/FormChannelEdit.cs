@@ -138,8 +138,7 @@ namespace TALDATIA
             data.SIMPDUP = Convert.ToByte(Enum.Parse(typeof(YCE12Utility.UsableCHFreqSIMPDUP), (string)this.comboBoxChannelEditSIMPDUP.SelectedItem));
             if (this.checkBoxChannelEditDUP.Checked)
             {
-                // The DUP frequency lies 4.600 MHz above the TX frequency.
-                data.FrequencyRxDUP = (Convert.ToInt32(txFrequency) + 4600).ToString();
+                data.FrequencyRxDUP = (Convert.ToInt32(txFrequency) + YCE12Utility.ChannelDuplexOffset).ToString();
                 if (data.SIMPDUP == (byte)YCE12Utility.UsableCHFreqSIMPDUP.DUP)
                 {
                     data.FrequencyRx = data.FrequencyRxDUP;

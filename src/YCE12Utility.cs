@@ -111,10 +111,11 @@ namespace TALDATIA
         /// <summary>遭難チャンネル</summary>
         private const int DistressChannelNumber = 16 * 2;
 
-        /// <summary>チャンネル周波数の基準(kHz)と間隔(kHz)</summary>
-        private const int ChannelBaseFrequency = 156000;
-        private const int ChannelFrequencyStep = 25;
+        /// <summary>チャンネル周波数の基準(kHz)と間隔(kHz)、DUP受信周波数の送信周波数からの差(kHz)</summary>
+        internal const int ChannelBaseFrequency = 156000;
+        internal const int ChannelFrequencyStep = 25;
         private const int ChannelFrequencyCount = 255;
+        internal const int ChannelDuplexOffset = 4600;
 
         /// <summary>海上VHF帯の上限(kHz)</summary>
         private const int MarineBandMaxFrequency = 163275;
