@@ -65,8 +65,11 @@ namespace TALDATIA
             _Initializing = true;
 
             // ちらつき防止のため一旦非表示にしてから表示する
-            Visible = false;
-            Visible = true;
+            if (Visible)
+            {
+                Visible = false;
+                Visible = true;
+            }
 
             // データを取得
             List<ChannelData> channelDataList = (List<ChannelData>)YCE12Utility.GetDataManager().GetData(DataManager.DataManagerID.ChannelGroup1);
@@ -220,7 +223,9 @@ namespace TALDATIA
             }
 
             // 表示を更新する
-            updateDisplay(dataGridViewChannelsSetupCHGroup1.SelectedRows[0].Index);
+            // Rebuilt after the grid has finished moving to the next cell (Enter commits the
+            // edit on the way), so the rows are not cleared under the move.
+            BeginInvoke(new Action<int>(updateDisplay), dataGridViewChannelsSetupCHGroup1.SelectedRows[0].Index);
         }
 
         /// <summary>

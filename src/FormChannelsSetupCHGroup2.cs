@@ -89,8 +89,11 @@ namespace TALDATIA
             // updateDisplay again.
             _Initializing = true;
 
-            this.Visible = false;
-            this.Visible = true;
+            if (this.Visible)
+            {
+                this.Visible = false;
+                this.Visible = true;
+            }
 
             // The cast assumes the store returns a List<ChannelData> for ChannelGroup2. Any other
             // type throws InvalidCastException.
@@ -244,7 +247,9 @@ namespace TALDATIA
             // Rebuilds the grid from the store so the saved values are shown. The rebuild
             // reselects the edited row, which is the only selected row under FullRowSelect with
             // MultiSelect off.
-            this.updateDisplay(this.dataGridViewChannelsSetupCHGroup2.SelectedRows[ 0 ].Index);
+            // Rebuilt after the grid has finished moving to the next cell (Enter commits the
+            // edit on the way), so the rows are not cleared under the move.
+            BeginInvoke(new Action<int>(this.updateDisplay), this.dataGridViewChannelsSetupCHGroup2.SelectedRows[ 0 ].Index);
         }
 
         /// <summary>

@@ -34,8 +34,11 @@ namespace TALDATIA
         {
             _Initializing = true;
 
-            this.Visible = false;
-            this.Visible = true;
+            if (this.Visible)
+            {
+                this.Visible = false;
+                this.Visible = true;
+            }
 
             List<ChannelData> CHGroupData = (List<ChannelData>)YCE12Utility.GetDataManager().GetData(DataManager.DataManagerID.ChannelGroup3);
 
@@ -143,7 +146,9 @@ namespace TALDATIA
             }
 
             // Rebuild the grid from the store, then select the edited row again.
-            this.updateDisplay(this.dataGridViewChannelsSetupCHGroup3.SelectedRows[0].Index);
+            // Rebuilt after the grid has finished moving to the next cell (Enter commits the
+            // edit on the way), so the rows are not cleared under the move.
+            BeginInvoke(new Action<int>(this.updateDisplay), this.dataGridViewChannelsSetupCHGroup3.SelectedRows[0].Index);
 
         }
 

@@ -256,7 +256,9 @@ namespace TALDATIA
             }
 
             // 表示更新
-            updateDisplay(this.dataGridViewChannelsSetupEXPCHGroup.SelectedRows[0].Index);
+            // Rebuilt after the grid has finished moving to the next cell (Enter commits the
+            // edit on the way), so the rows are not cleared under the move.
+            BeginInvoke(new Action<int>(updateDisplay), this.dataGridViewChannelsSetupEXPCHGroup.SelectedRows[0].Index);
         }
 
         /// <summary>

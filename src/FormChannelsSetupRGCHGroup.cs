@@ -34,8 +34,11 @@ namespace TALDATIA
             // The flag stays set for the whole rebuild and is cleared only after the grid is
             // filled, so no handler acts on values the form writes itself.
             _Initializing = true;
-            this.Visible = false;
-            this.Visible = true;
+            if (this.Visible)
+            {
+                this.Visible = false;
+                this.Visible = true;
+            }
 
             // データ取得
             DataManager manager = YCE12Utility.GetDataManager();
@@ -212,7 +215,9 @@ namespace TALDATIA
 
             // The table is rebuilt after each change, keeping the row selected. MultiSelect is off
             // and whole rows are selected, so SelectedRows[0] is the edited row.
-            updateDisplay(dataGridViewChannelsSetupRGCHGroup.SelectedRows[0].Index);
+            // Rebuilt after the grid has finished moving to the next cell (Enter commits the
+            // edit on the way), so the rows are not cleared under the move.
+            BeginInvoke(new Action<int>(updateDisplay), dataGridViewChannelsSetupRGCHGroup.SelectedRows[0].Index);
         }
 
         private void dataGridViewChannelsSetupRGCHGroup_EditingControlShowing(object sender,

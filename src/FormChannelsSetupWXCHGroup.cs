@@ -51,8 +51,11 @@ namespace TALDATIA
             _Initializing = true;
 
             // バグ対応 Display not refresh
-            this.Visible = false;
-            this.Visible = true;
+            if (this.Visible)
+            {
+                this.Visible = false;
+                this.Visible = true;
+            }
 
             // 気象チャンネル情報取得
             List<WeatherChannelData> WXCHGroup = (List<WeatherChannelData>)YCE12Utility.GetDataManager().GetData(DataManager.DataManagerID.WeatherChannel);
@@ -183,7 +186,9 @@ namespace TALDATIA
             // Redraw from the stored data after each write-back and keep the same row selected.
             // The redraw raises CellValueChanged again for every cell, but _Initializing
             // suppresses it.
-            updateDisplay(dataGridViewChannelsSetupWXCHGroup.SelectedRows[0].Index);
+            // Rebuilt after the grid has finished moving to the next cell (Enter commits the
+            // edit on the way), so the rows are not cleared under the move.
+            BeginInvoke(new Action<int>(updateDisplay), dataGridViewChannelsSetupWXCHGroup.SelectedRows[0].Index);
         }
 
         /// <summary>

@@ -37,8 +37,11 @@ namespace TALDATIA
             // Must be set before Rows.Clear and the cell assignments below, and only cleared after
             // the grid is fully built.
             _Initializing = true;
-            this.Visible = false;
-            this.Visible = true;
+            if (this.Visible)
+            {
+                this.Visible = false;
+                this.Visible = true;
+            }
             DataManager dataManager = YCE12Utility.GetDataManager();
 
             List<EXPChannelData> list = (List<EXPChannelData>)dataManager.GetData(DataManager.DataManagerID.ListEXPChannels);

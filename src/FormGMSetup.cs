@@ -66,8 +66,11 @@ namespace TALDATIA
             _Initializing = true;
 
             // 一旦非表示にして、再度表示にすることで、ダイアログが画面の中央に表示される。
-            this.Visible = false;
-            this.Visible = true;
+            if (this.Visible)
+            {
+                this.Visible = false;
+                this.Visible = true;
+            }
 
             DataManager dataManager = YCE12Utility.GetDataManager();
 

@@ -221,9 +221,10 @@ namespace TALDATIA
 				updateMemberList();
 				// After adding, the selection moves to the next row so repeated Adds fill
 				// consecutive slots; on the last row it stays put.
-				if (dataGridViewGMSetupGMGroupDirectoryEditMember.SelectedRows[0].Index < _MemberIDArray.Length - 1)
+				if (rowIndex < _MemberIDArray.Length - 1)
 				{
-					dataGridViewGMSetupGMGroupDirectoryEditMember.Rows[dataGridViewGMSetupGMGroupDirectoryEditMember.SelectedRows[0].Index + 1].Selected = true;
+					dataGridViewGMSetupGMGroupDirectoryEditMember.Rows[rowIndex + 1].Selected = true;
+					dataGridViewGMSetupGMGroupDirectoryEditMember.CurrentCell = dataGridViewGMSetupGMGroupDirectoryEditMember[0, rowIndex + 1];
 				}
 			}
 		}
@@ -375,8 +376,11 @@ namespace TALDATIA
 				}
 			}
 			// Toggling Visible forces the form to repaint the grid after the cell values change.
-			Visible = false;
-			Visible = true;
+			if (Visible)
+			{
+				Visible = false;
+				Visible = true;
+			}
 			dataGridViewGMSetupGMGroupDirectoryEditMember.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
 		}
 

@@ -35,8 +35,11 @@ namespace TALDATIA
             DataManager dataMgr = YCE12Utility.GetDataManager();
 
             // DataGridViewのクリア（強制）
-            this.Visible = false;
-            this.Visible = true;
+            if (this.Visible)
+            {
+                this.Visible = false;
+                this.Visible = true;
+            }
 
             List<IndividualData> individualDataList = (List<IndividualData>)dataMgr.GetData(DataManager.DataManagerID.IndividualDirectory);
 

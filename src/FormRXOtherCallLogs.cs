@@ -40,8 +40,11 @@ namespace TALDATIA
             // While this flag is set, a click on DELETE is ignored, so the grid cannot be read
             // half rebuilt.
             this._Initializing = true;
-            this.Visible = false;
-            this.Visible = true;
+            if (this.Visible)
+            {
+                this.Visible = false;
+                this.Visible = true;
+            }
             List<RXOtherCallLogData> data = (List<RXOtherCallLogData>)YCE12Utility.GetDataManager().GetData(DataManager.DataManagerID.RXOtherCallLogs);
             this.dataGridViewDSCLogDataRXOtherCallLogs.Rows.Clear();
             foreach (RXOtherCallLogData rxOtherCallLogData in data)

@@ -45,8 +45,11 @@ namespace TALDATIA
             _Initializing = true;
 
             // ‰æ–Ê‚ÌÄ•`‰æŒ™’ÇŽ
-            this.Visible = false;
-            this.Visible = true;
+            if (this.Visible)
+            {
+                this.Visible = false;
+                this.Visible = true;
+            }
 
             // ƒf[ƒ^—p€îÄ¼
             DataManager manager = YCE12Utility.GetDataManager();

@@ -560,8 +560,11 @@ namespace TALDATIA
                 }
             }
             // Refresh the DataGridView in order to move the scroll bar to the top.
-            this.Visible = false;
-            this.Visible = true;
+            if (this.Visible)
+            {
+                this.Visible = false;
+                this.Visible = true;
+            }
 
             dataGridViewRouteDirectoryEditMember.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
         }

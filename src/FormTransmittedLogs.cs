@@ -37,8 +37,11 @@ namespace TALDATIA
             // are consistent.
             _Initializing = true;
 
-            this.Visible = false;
-            this.Visible = true;
+            if (this.Visible)
+            {
+                this.Visible = false;
+                this.Visible = true;
+            }
 
             DataManager dataMgr = YCE12Utility.GetDataManager();
             List<TransmittedLogData> list = (List<TransmittedLogData>) dataMgr.GetData(DataManager.DataManagerID.TransmittedLogs);

@@ -101,8 +101,11 @@ namespace TALDATIA
       // written back to the data manager.
       this._Initializing = true;
       // 強制的に再描画を促す
-      this.Visible = false;
-      this.Visible = true;
+      if (this.Visible)
+      {
+        this.Visible = false;
+        this.Visible = true;
+      }
 
       // グループデータ走査（グループ1）
       List<ChannelData> group1Ary = YCE12Utility.GetDataManager().getChannelDataList(1);
@@ -357,7 +360,9 @@ namespace TALDATIA
 
       // The grid is rebuilt after every edit so that dependent cells (TX text, P-UP lock) reflect
       // the new values.
-      updateDisplay(this.dataGridViewUsableChannelsCHGroup1.SelectedRows[0].Index);
+      // Rebuilt after the grid has finished moving to the next cell (Enter commits the
+      // edit on the way), so the rows are not cleared under the move.
+      BeginInvoke(new Action<int>(updateDisplay), this.dataGridViewUsableChannelsCHGroup1.SelectedRows[0].Index);
     }
 
     /// <summary>

@@ -106,8 +106,11 @@ namespace TALDATIA
             _Initializing = true;
 
             // Toggling Visible forces the form to repaint before the grid is rebuilt.
-            Visible = false;
-            Visible = true;
+            if (Visible)
+            {
+                Visible = false;
+                Visible = true;
+            }
 
             var chDataList = YCE12Utility.GetDataManager().getChannelDataList(2);
 
@@ -402,7 +405,9 @@ namespace TALDATIA
             // The grid is rebuilt after every committed edit so that dependent cells, such as TX
             // and P-UP, reflect the new power. This needs a selected row, otherwise
             // SelectedRows[0] throws.
-            updateDisplay(dataGridViewUsableChannelsCHGroup2.SelectedRows[0].Index);
+            // Rebuilt after the grid has finished moving to the next cell (Enter commits the
+            // edit on the way), so the rows are not cleared under the move.
+            BeginInvoke(new Action<int>(updateDisplay), dataGridViewUsableChannelsCHGroup2.SelectedRows[0].Index);
         }
 
 

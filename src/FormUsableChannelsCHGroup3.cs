@@ -79,8 +79,11 @@ namespace TALDATIA
         {
             _Initializing = true;
 
-            Visible = false;
-            Visible = true;
+            if (Visible)
+            {
+                Visible = false;
+                Visible = true;
+            }
 
             var chDataList = YCE12Utility.GetDataManager().getChannelDataList(3);
 
@@ -248,7 +251,9 @@ namespace TALDATIA
             dataManager.SetChannelData(3, chData);
 
             // The grid is rebuilt so that TX and P-UP follow the new power.
-            updateDisplay(dataGridViewUsableChannelsCHGroup3.SelectedRows[0].Index);
+            // Rebuilt after the grid has finished moving to the next cell (Enter commits the
+            // edit on the way), so the rows are not cleared under the move.
+            BeginInvoke(new Action<int>(updateDisplay), dataGridViewUsableChannelsCHGroup3.SelectedRows[0].Index);
         }
 
         /// <summary>

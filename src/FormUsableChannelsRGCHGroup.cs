@@ -42,8 +42,11 @@ namespace TALDATIA
 			_Initializing = true;
 
 			// チャンネルデータリストを更新
-			this.Visible = false;
-			this.Visible = true;
+			if (this.Visible)
+			{
+				this.Visible = false;
+				this.Visible = true;
+			}
 
 			DataManager manager = YCE12Utility.GetDataManager();
 			List<RGChannelData> listData = (List<RGChannelData>)manager.GetData(DataManager.DataManagerID.ListRGChannels);

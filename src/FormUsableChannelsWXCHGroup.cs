@@ -61,8 +61,11 @@ namespace TALDATIA
         {
             _Initializing = true;
 
-            Visible = false;
-            Visible = true;
+            if (Visible)
+            {
+                Visible = false;
+                Visible = true;
+            }
 
             _WXCHList = (List<WeatherChannelData>)YCE12Utility.GetDataManager().GetData(DataManager.DataManagerID.WeatherChannelALL);
 
@@ -178,7 +181,9 @@ namespace TALDATIA
                 mainFrame.TreeDisplayChanged();
             }
 
-            updateDisplay(e.RowIndex);
+            // Rebuilt after the grid has finished moving to the next cell (Enter commits the
+            // edit on the way), so the rows are not cleared under the move.
+            BeginInvoke(new Action<int>(updateDisplay), e.RowIndex);
         }
 
         /// <summary>

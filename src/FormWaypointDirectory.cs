@@ -34,8 +34,11 @@ namespace TALDATIA
             DataManager dataMgr = YCE12Utility.GetDataManager();
 
             // DataGridViewのクリア（強制）
-            this.Visible = false;
-            this.Visible = true;
+            if (this.Visible)
+            {
+                this.Visible = false;
+                this.Visible = true;
+            }
 
             // Indexでソートする
             List<WaypointData> waypointDataList = (List<WaypointData>)dataMgr.GetData(DataManager.DataManagerID.WaypointDirectory);

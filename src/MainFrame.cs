@@ -1690,6 +1690,16 @@ new Margins(30, 30, 30, 30);
             // starts on the next text.
             string text = _PrintingTextList[0];
 
+            // The margins and the Y steps below are in hundredths of an inch, the default page
+            // unit of a Windows printer. Mono's printer Graphics draws that unit as points and
+            // ignores PageUnit and PageScale, so its world is scaled to hundredths of an inch
+            // (the same Graphics serves every page).
+            if (Type.GetType("Mono.Runtime") != null)
+            {
+                e.Graphics.ResetTransform();
+                e.Graphics.ScaleTransform(72f / 100f, 72f / 100f);
+            }
+
             // CRLF and lone CR are turned into LF so the line breaker below only has to test for
             // '\n'.
             text = text.Replace("\r\n", "\n");
@@ -2010,6 +2020,7 @@ new Margins(30, 30, 30, 30);
         private void toolStripModelItem_Click(object sender, EventArgs e)
         {
             int modelCode = (int)((sender as ToolStripMenuItem).Tag);
+            changeModel(modelCode);
         }
 
         /// <summary>

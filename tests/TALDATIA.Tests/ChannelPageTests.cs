@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -38,7 +39,7 @@ namespace TALDATIA.Tests
 			return form;
 		}
 
-		/// <summary>Types a text into a grid cell (or ticks a check box) as a user does.</summary>
+		/// <summary>Types a text into a grid cell and presses Enter (or ticks a check box) as a user does.</summary>
 		private static void edit(DataGridView grid, int row, string column, object value)
 		{
 			DataGridViewCell cell = grid.Rows[row].Cells[grid.Columns[column].Index];
@@ -47,7 +48,7 @@ namespace TALDATIA.Tests
 			{
 				grid.BeginEdit(true);
 				grid.EditingControl.Text = (string)value;
-				grid.EndEdit();
+				typeof(DataGridView).GetMethod("ProcessDialogKey", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { Keys.Enter });
 			}
 			else
 			{
@@ -147,6 +148,7 @@ namespace TALDATIA.Tests
 			Assert.Equal("BRIDGE", Data.GetRGChannelData(0).ChannelNameUser);
 			Assert.Equal("RG91", Data.GetRGChannelData(0).ChannelName);
 			Assert.Equal(0, Data.GetRGChannelData(0).SCANMemory);
+			yield return null;
 
 			grid = Driver.Field<DataGridView>(select<FormChannelsSetupWXCHGroup>(YCE12Resources.Menu01_04_04), "dataGridViewChannelsSetupWXCHGroup");
 			int index = Convert.ToInt32(grid.Rows[1].Cells["columnChannelsSetupWXCHGroupIndex"].Value);
@@ -154,6 +156,7 @@ namespace TALDATIA.Tests
 			edit(grid, 1, "ColumnChannelsSetupWXCHGroupSCANMEM", false);
 			Assert.Equal("NOAA", Data.GetWeatherChannelData(index).UserName);
 			Assert.Equal(0, Data.GetWeatherChannelData(index).SCANMemory);
+			yield return null;
 
 			grid = Driver.Field<DataGridView>(select<FormChannelsSetupEXPCHGroup>(YCE12Resources.Menu01_04_05), "dataGridViewChannelsSetupEXPCHGroup");
 			Assert.Equal(1, grid.RowCount);
@@ -161,6 +164,7 @@ namespace TALDATIA.Tests
 			edit(grid, 0, "ColumnChannelsSetupEXPCHGroupSCANMEM", false);
 			Assert.Equal("MARINA", Data.GetEXPChannelData(0).ChannelName);
 			Assert.Equal(0, Data.GetEXPChannelData(0).SCANMemory);
+			yield return null;
 
 			// The channels setup page offers the RG channel in group 1's presets and the EXP channel in group 2's.
 			FormChannelsSetup page = select<FormChannelsSetup>(YCE12Resources.Menu01_04);

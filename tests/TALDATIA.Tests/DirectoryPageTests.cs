@@ -188,6 +188,10 @@ namespace TALDATIA.Tests
 			member.IndividualName = "ALPHA";
 			member.MMSI = "366000001";
 			Data.SetIndividualDataWithSort(member);
+			member = Data.GetNewIndividualData();
+			member.IndividualName = "BRAVO";
+			member.MMSI = "366000002";
+			Data.SetIndividualDataWithSort(member);
 			FormGMSetup gm = select<FormGMSetup>(YCE12Resources.Menu01_02);
 			ComboBox interval = Driver.Field<ComboBox>(gm, "comboBoxGMSetupGMInterval");
 			interval.SelectedIndex = interval.Items.Count - 1;
@@ -197,13 +201,18 @@ namespace TALDATIA.Tests
 			FormGMSetupGMGroupDirectoryEdit edit = page<FormGMSetupGMGroupDirectoryEdit>();
 			Driver.Field<TextBox>(edit, "gmNameTextBoxGMSetupGMGroupDirectoryGMName").Text = "TEAM";
 			Driver.Field<RichTextBox>(edit, "gmidTextBoxGMSetupGMGroupDirectoryGMID").Text = "366999001";
+			// Each Add fills the next slot.
+			ListBox contacts = Driver.Field<ListBox>(edit, "listBoxGMSetupGMGroupDirectoryEditIndividualData");
+			contacts.SelectedItem = "ALPHA";
+			click(edit, "buttonGMSetupGMGroupDirectoryEditAdd");
+			contacts.SelectedItem = "BRAVO";
 			click(edit, "buttonGMSetupGMGroupDirectoryEditAdd");
 			click(edit, "buttonGMSetupGMGroupDirectoryEditSave");
 			Assert.True(gm.Visible);
 			GMGroupData data = Data.GetGMGroupData(0);
 			Assert.Equal("TEAM", data.GMName);
 			Assert.Equal("366999001", data.GMID);
-			Assert.Equal("366000001", data.MemberIDArray[0]);
+			Assert.Equal(new[] { "366000001", "366000002" }, data.MemberIDArray.Take(2));
 
 			// Deleting the individual entry takes it out of the GM group.
 			FormIndividualDirectory list = select<FormIndividualDirectory>(YCE12Resources.Menu01_01_01);

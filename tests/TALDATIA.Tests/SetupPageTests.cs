@@ -206,11 +206,14 @@ namespace TALDATIA.Tests
 		{
 			open("logs.dat");
 			yield return null;
+			page<FormTransmittedLogs>(YCE12Resources.Menu02_01);
 			FormDSCLogData form = page<FormDSCLogData>(YCE12Resources.Menu02);
 			yield return null;
 			Driver.Answer(Driver.File(Path.Combine(Dir, "logs.txt")));
 			Driver.Field<Button>(form, "buttonDSCLogTransfer").PerformClick();
 			Assert.Equal(Dir, YCE12Utility.GetRegistoryData(YCE12Utility.RegistoryDataType.SavePathDSCLogData));
+			// The log list hidden by the tree stays hidden after the dialog.
+			Assert.Same(form, Driver.Field<Panel>(Driver.Open<MainFrame>(), "panelStartB").Controls.OfType<Form>().Single(f => f.Visible));
 		}
 
 		[Fact]

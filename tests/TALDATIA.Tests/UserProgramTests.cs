@@ -3,6 +3,7 @@ using System.Collections;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Windows.Forms;
 using Xunit;
@@ -85,6 +86,31 @@ namespace TALDATIA.Tests
 			yield return null;
 			Assert.Contains("new.dat", main.Text);
 			Assert.Equal(DataManagerTests.DefaultImage("USA"), File.ReadAllBytes(Path.Combine(Dir, "new.dat")));
+		}
+
+		[Fact]
+		public void ModelItemReloadsTheDefaultImageOnlyWhenConfirmed()
+		{
+			byte[] image = DataManagerTests.DefaultImage("USA");
+			image[50] = 1;
+			DatFile("edited.dat", image);
+			Driver.Run("TALDATIA.exe", ModelItemReloadsTheDefaultImageOnlyWhenConfirmedScript);
+		}
+
+		public static IEnumerable ModelItemReloadsTheDefaultImageOnlyWhenConfirmedScript()
+		{
+			Open("edited.dat");
+			yield return null;
+			ToolStripItem model = Driver.Field<ToolStripMenuItem>(Driver.Open<MainFrame>(), "toolStripMenuItemModel").DropDownItems[0];
+			Driver.Answer(Driver.Click("Cancel"));
+			model.PerformClick();
+			yield return null;
+			Assert.Equal(string.Format(YCE12Resources.Dialog01_11, YCE12Utility.ModelList[0]), Driver.Messages.Last());
+			Assert.Equal(1, Data.GetData(DataManager.DataManagerID.KeyBeep));
+			Driver.Answer(Driver.Click("OK"));
+			model.PerformClick();
+			yield return null;
+			Assert.Equal(DataManagerTests.DefaultImage("USA"), Data.BinaryData);
 		}
 
 		[Fact]
@@ -181,16 +207,20 @@ namespace TALDATIA.Tests
 				pdf = Directory.Exists(pdfDir) ? new DirectoryInfo(pdfDir).GetFiles("*.pdf").FirstOrDefault(f => f.LastWriteTime >= start.AddSeconds(-1)) : null;
 			}
 			Assert.NotNull(pdf);
-			Process text = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + pdf.FullName + "\" -") { UseShellExecute = false, RedirectStandardOutput = true });
-			string printed = text.StandardOutput.ReadToEnd();
-			Assert.Contains("##### DSC Setup #####", printed);
-			Assert.Contains("##### Configuration #####", printed);
+			Func<string, string> pdftotext = option => Process.Start(new ProcessStartInfo("pdftotext", option + " \"" + pdf.FullName + "\" -") { UseShellExecute = false, RedirectStandardOutput = true }).StandardOutput.ReadToEnd();
+			// Every line of the Print to File text is on the paper, none lost at a page break
+			// (the PDF's font joins "ff" and "fi" into one sign each).
+			Func<string, string[]> lines = t => t.Replace("\uFB00", "ff").Replace("\uFB01", "fi").Split('\r', '\n', '\f').Select(l => string.Join(" ", l.Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries))).Where(l => l != "").ToArray();
+			Assert.Equal(lines(File.ReadAllText(Path.Combine(Dir, "paper.txt"))), lines(pdftotext("-layout")));
+			// Every page keeps the left margin of one inch (72 points).
+			Assert.All(Regex.Matches(pdftotext("-bbox"), "xMin=\"([0-9]+)").Cast<Match>(), m => Assert.InRange(int.Parse(m.Groups[1].Value), 71, 595));
 		}
 
 		public static IEnumerable PrintMakesAPdfOnTheDefaultPrinterScript()
 		{
 			Open("open.dat");
 			yield return null;
+			File.WriteAllText(Path.Combine(Dir, "paper.txt"), string.Concat(PrintFormat.GetPrintingTextForYCE15()));
 			Driver.Answer(Driver.Click("OK"));
 			Driver.Menu<MainFrame>("toolStripMenuItemPrintPrint");
 			yield return null;
