@@ -1098,14 +1098,14 @@ namespace TALDATIA
                     SetData(kp.Value, (int)255);
 
                     // The group and slot numbers are taken from the enum name. For CHG2PresetCH3,
-                    // the character after "CHG" gives 2, and the character after the last "CH"
-                    // gives 3.
+                    // the character after "CHG" gives 2, and the digits after the last "CH" give
+                    // 3; CHG3PresetCH10 gives 10.
                     string key = kp.Value.ToString();
                     int iIndex = key.IndexOf("CHG") + 3;
                     int iGroup = Convert.ToInt32(key[iIndex].ToString());
 
                     int presetIndex = key.LastIndexOf("CH") + 2;
-                    int pCh = Convert.ToInt32(key[presetIndex].ToString());
+                    int pCh = Convert.ToInt32(key.Substring(presetIndex));
 
                     int CH = -1;
                     switch (iGroup)

@@ -153,13 +153,18 @@ namespace TALDATIA.Tests
 				Driver.Find<Button>(edit, "buttonChannelEditSave").PerformClick();
 				yield return null;
 				Assert.Equal("EDITED", dm.GetChannelData(g, 2).DealerName);
+				// The deleted channel is also the group's tenth preset and the last one used: both are cleared.
+				ID tenth = (ID)System.Enum.Parse(typeof(ID), "CHG" + g + "PresetCH10");
+				ID last = (ID)System.Enum.Parse(typeof(ID), "LastPresetCHGroup" + g);
+				dm.SetData(tenth, 3);
+				dm.SetData(last, 10);
 				grid.ClearSelection();
 				grid.Rows[2].Selected = true;
 				Driver.Answer(Driver.Click("Yes"));
 				Driver.Find<Button>(list, "buttonUsableChannelGroup" + g + "Delete").PerformClick();
 				yield return null;
 				Assert.Equal(third, dm.GetChannelData(g, 2).CHDisp);
-				Assert.Equal(3, dm.GetData(preset));
+				Assert.Equal(new object[] { 3, 255, 255 }, new[] { dm.GetData(preset), dm.GetData(tenth), dm.GetData(last) });
 			}
 		}
 
