@@ -1318,10 +1318,10 @@ namespace TALDATIA
                                     MessageBox.Show(YCE12Resources.Dialog00_31, YCE12Resources.CaptionReadFromRadio,
                                         MessageBoxButtons.OK, MessageBoxIcon.Warning);
 
-                                    // The form is disposed early after an unknown region, but
-                                    // result stays OK. The reset then goes on with the tool's
-                                    // current destination.
+                                    // The form is disposed early after an unknown region, and
+                                    // result is set to No, so the reset stops below.
                                     frmReadFromRadio.Dispose();
+                                    result = DialogResult.No;
                                 }
                             }
                             else if (YCE12Utility.Region.IsDefined(typeof(YCE12Utility.Region), regionCode))
