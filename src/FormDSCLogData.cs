@@ -216,6 +216,7 @@ namespace TALDATIA
                             {
                                 MessageBox.Show(YCE12Resources.Dialog00_31, YCE12Resources.CaptionReadFromRadio, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                                 frfr.Dispose();
+                                return;
                             }
                         }
                         else
