@@ -195,8 +195,8 @@ namespace TALDATIA
             int selCount = dataGridViewEXPChannels.Rows.Count;
             // Shows the row count against the maximum, both padded to two digits. For example,
             // three rows give "03" on the left.
-            textBoxEXPChannelsNumber.Text = String.Format("{0:D2} / {1:D2}", selCount, YCE12Utility.MaxGroupDirectoryCount);
-            if (selCount < YCE12Utility.MaxGroupDirectoryCount)
+            textBoxEXPChannelsNumber.Text = String.Format("{0:D2} / {1:D2}", selCount, YCE12Utility.MaxEXPChannelsCount);
+            if (selCount < YCE12Utility.MaxEXPChannelsCount)
             {
                 buttonEXPChannelsNEW.Enabled = true;
             }
