@@ -41,6 +41,7 @@ namespace TALDATIA
 
 			// With no channel data, the controls keep whatever they showed before.
 			if( this._EXPChannelData == null ) {
+				this._Initializing = false;
 				return;
 			}
 
@@ -231,6 +232,11 @@ namespace TALDATIA
 
 			// 戻り値
 			outputData = null;
+
+			// Without a loaded record there is nothing to compare or save.
+			if( this._EXPChannelData == null ) {
+				return true;
+			}
 
 			EXPChannelData exData = new EXPChannelData();
 
