@@ -59,6 +59,7 @@ namespace TALDATIA
 				dataGridViewRow.Cells[0].Value = i;
 				dataGridViewGMSetupGMGroupDirectoryEditMember.Rows.Add(dataGridViewRow);
 			}
+			dataGridViewGMSetupGMGroupDirectoryEditMember.CurrentCellChanged += new System.EventHandler(dataGridViewGMSetupGMGroupDirectoryEditMember_CurrentCellChanged);
 		}
 
 		public override void Refresh()
@@ -165,6 +166,11 @@ namespace TALDATIA
 		}
 
 		private void dataGridViewGMSetupGMGroupDirectoryEditMember_CellClick(object sender, DataGridViewCellEventArgs e)
+		{
+			updateDisplay();
+		}
+
+		private void dataGridViewGMSetupGMGroupDirectoryEditMember_CurrentCellChanged(object sender, EventArgs e)
 		{
 			updateDisplay();
 		}
