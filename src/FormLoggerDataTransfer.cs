@@ -446,9 +446,12 @@ namespace TALDATIA
         private SerialStatus wait()
         {
             // シリアル受信待ち
-            _waitEvent.WaitOne(YCE12Utility.Timeout, false);
-            // The result of WaitOne is not used. A timeout shows up only as a _Status that no
-            // handler has changed, and cancellation is checked only after the wait has ended.
+            if (!_waitEvent.WaitOne(YCE12Utility.Timeout, false) && _Status == SerialStatus.Processing)
+            {
+                _Status = SerialStatus.Timeout;
+            }
+            // A wait that ends with no reply sets _Status to Timeout, and cancellation is checked
+            // only after the wait has ended.
             if (backgroundWorkerLoggerDataTransfer.CancellationPending)
             {
                 return SerialStatus.Cancel;
@@ -519,7 +522,7 @@ namespace TALDATIA
                 }
 
                 // Every decisive reply is acknowledged with RepOK, including an error reply.
-                if (_Status != SerialStatus.Processing)
+                if (_Status != SerialStatus.Processing && _Status != SerialStatus.Timeout)
                 {
                     _serialManager.SendSerial(SerialManager.SendCommand.RepOK);
                 }
