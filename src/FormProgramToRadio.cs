@@ -907,7 +907,7 @@ namespace TALDATIA
             if(this._afterMethod != null)
             {
                 String message = YCE12Resources.Dialog01_22;
-                if(e.Result != null)
+                if(!e.Cancelled && e.Result != null)
                 {
                     message = (string)e.Result;
                 }
