@@ -265,6 +265,10 @@ namespace TALDATIA
             // with null means valid but unchanged; true with data means it should be saved.
             bool changeOccur = false;
             outputData = null;
+            if ( this._RGChannelData == null )
+            {
+                return false;
+            }
 
             RGChannelData channelData = new RGChannelData();
             channelData.Index = this._RGChannelData.Index;
@@ -455,6 +459,11 @@ namespace TALDATIA
         public bool CheckData( out string errMessage )
         {
             RGChannelData outputData;
+            if ( this._RGChannelData == null )
+            {
+                errMessage = null;
+                return true;
+            }
             // Fails when input is invalid or differs from the stored entry, so Cancel warns about
             // both unsaved and invalid edits. The message depends on whether the entry is already
             // enabled.
