@@ -205,7 +205,7 @@ namespace TALDATIA
 
 		/// <summary>
 		/// Sends the command and waits up to Timeout, repeating up to RetryCount times. Returns the
-		/// last status seen, which is still Processing if nothing matched.
+		/// last status seen, or TimeOut if no reply was received.
 		/// </summary>
 		private SerialStatus sendSerial( SerialManager.SendCommand serialCommand )
 		{
@@ -226,6 +226,10 @@ namespace TALDATIA
 				}
 				retryCount++;
 			} while ( retryCount < YCE12Utility.RetryCount );
+			if ( _Status == SerialStatus.Processing )
+			{
+				return SerialStatus.TimeOut;
+			}
 			return _Status;
 		}
 
@@ -260,6 +264,10 @@ namespace TALDATIA
 
 				retryCount++;
 			} while ( retryCount < YCE12Utility.RetryCount );
+			if ( _Status == SerialStatus.Processing )
+			{
+				return SerialStatus.TimeOut;
+			}
 			return _Status;
 		}
 

@@ -677,10 +677,10 @@ namespace TALDATIA
 		Error,			// 読込失敗
 		Cancel,			// 読込中止
 		Overflow,		// 時間オーバー（HMDural）
-		Idle,			// 以下は比較されるだけで、設定されません
+		Idle,			// Idle と None は比較されるだけで、設定されません
 		None,
-		Timeout,
-		TimeOut,
+		Timeout,		// 応答なし
+		TimeOut,		// 応答なし
 	}
 	#endregion
 }

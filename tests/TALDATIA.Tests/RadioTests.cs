@@ -328,6 +328,31 @@ namespace TALDATIA.Tests
 			Assert.Equal(YCE12Resources.Dialog00_01, Driver.Messages[5]);
 		}
 
+		[Fact]
+		public void GPSLogTransferAndEraseTimeOutWithNoRadio()
+		{
+			UserProgramTests.DatFile(Dat, RadioImage());
+			using (new Radio(null))
+			{
+				Driver.Run("TALDATIA.exe", GPSLogNoRadioScript);
+			}
+		}
+
+		public static IEnumerable GPSLogNoRadioScript()
+		{
+			YCE12Utility.Timeout = 200;
+			foreach (object step in OpenAndChoosePort()) yield return step;
+			FormGPSLogData page = Page<FormGPSLogData>(YCE12Resources.Menu03);
+			Driver.Answer(Driver.Click("Yes"), Driver.File(Path.Combine(Radio.Folder, "track.nmea")), After(Driver.Click("OK")));
+			Driver.Find<Button>(page, "buttonGPSLogDataLoggerDataTransfer").PerformClick();
+			yield return null;
+			Driver.Answer(Driver.Click("Yes"), Driver.Click("OK"));
+			Driver.Find<Button>(page, "buttonGPSLogDataLoggerDataErase").PerformClick();
+			foreach (object step in Until(() => Driver.Messages.Count == 4)) yield return step;
+			string timeout = string.Format(YCE12Resources.Dialog00_12, SerialManager.SendCommand.Sync);
+			Assert.Equal(new[] { timeout, timeout }, new[] { Driver.Messages[1], Driver.Messages[3] });
+		}
+
 		[Theory]
 		[InlineData(new[] { 1, 32767 }, 0x68)]	// another model
 		[InlineData(new[] { 271 }, 255)]	// no region
