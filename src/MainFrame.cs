@@ -1533,6 +1533,11 @@ namespace TALDATIA
             if (dataManager.CheckMemory(out address))
             {
                 byte[] saveData = createSaveData();
+                if (saveData == null)
+                {
+                    return false;
+                }
+
                 FileStream fs = new FileStream(_FilePath, FileMode.Create);
                 fs.Write(saveData, 0, saveData.Length);
                 fs.Close();
@@ -1590,6 +1595,12 @@ namespace TALDATIA
                 if (dataManager.CheckMemory(out address))
                 {
                     byte[] saveData = createSaveData();
+                    if (saveData == null)
+                    {
+                        dialog.Dispose();
+                        return;
+                    }
+
                     FileStream fs = new FileStream(dialog.FileName, FileMode.Create);
                     fs.Write(saveData, 0, saveData.Length);
                     fs.Close();

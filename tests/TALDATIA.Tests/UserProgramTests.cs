@@ -143,7 +143,11 @@ namespace TALDATIA.Tests
 		{
 			DatFile("open.dat", DataManagerTests.DefaultImage("USA"));
 			File.Delete(Path.Combine(Dir, "saved.dat"));
+			byte[] noRegion = DataManagerTests.DefaultImage("USA");
+			noRegion[271] = 255;
+			DatFile("noregion.dat", noRegion);
 			Driver.Run("TALDATIA.exe", SaveAndSaveAsOpenAgainWithTheSameValuesScript);
+			Assert.Equal(noRegion, File.ReadAllBytes(Path.Combine(Dir, "noregion.dat")));
 		}
 
 		public static IEnumerable SaveAndSaveAsOpenAgainWithTheSameValuesScript()
@@ -168,6 +172,14 @@ namespace TALDATIA.Tests
 			Assert.Equal(saved, Data.BinaryData);
 			Assert.Equal(1, Data.GetData(DataManager.DataManagerID.KeyBeep));
 			Assert.Equal("366123456", Data.GetData(DataManager.DataManagerID.UserMMSI));
+
+			// A file with no region has no default image to save with: Save refuses and leaves the file as it was.
+			Open("noregion.dat");
+			yield return null;
+			Driver.Answer(Driver.Click("OK"));
+			Driver.Menu<MainFrame>("toolStripMenuItemSave");
+			yield return null;
+			Assert.Equal(YCE12Resources.Dialog00_05, Driver.Messages.Last());
 		}
 
 		[Fact]
