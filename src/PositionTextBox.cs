@@ -91,6 +91,11 @@ namespace TALDATIA
 
         protected bool _bMouseEnter = false;
 
+        /// <summary>
+        /// 入力データ不正メッセージ表示中
+        /// </summary>
+        private static bool _bShowingInvalidMessage = false;
+
         private System.ComponentModel.IContainer components;
 
         /// <summary>
@@ -225,6 +230,9 @@ namespace TALDATIA
         {
             this._bMouseEnter = false;
 
+            // While the invalid-data message is being handled, focus moves are not validated.
+            if (_bShowingInvalidMessage) return;
+
             string strDefault = this.getDefaultStr();
             string text = base.Text;
             // An untouched mask or an empty field is reset to the blank mask and accepted without
@@ -251,9 +259,20 @@ namespace TALDATIA
                     if (string.IsNullOrEmpty(strTitle)) strTitle = YCE12Utility.CaptionStart;
 
                     //入力データ不正メッセージ
-                    MessageBox.Show(YCE12Resources.Dialog00_03, strTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                    // Focus is pulled back so the user cannot leave the field with invalid data.
-                    this.Focus();
+                    this.BeginInvoke((MethodInvoker)delegate
+                    {
+                        _bShowingInvalidMessage = true;
+                        try
+                        {
+                            MessageBox.Show(YCE12Resources.Dialog00_03, strTitle, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                            // Focus is pulled back so the user cannot leave the field with invalid data.
+                            this.Focus();
+                        }
+                        finally
+                        {
+                            _bShowingInvalidMessage = false;
+                        }
+                    });
                 }
             }
         }
