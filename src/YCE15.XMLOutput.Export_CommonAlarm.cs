@@ -145,7 +145,7 @@ namespace TALDATIA {
                 {DataManagerID.Lamp,                              new MemoryMapTableData(DataManagerConvType.Int,                      60, 1, new CheckDelegate(checkLamp))},
                 {DataManagerID.Contrast,                          new MemoryMapTableData(DataManagerConvType.Int,                      49, 1, new CheckDelegate(checkContrast))},
                 {DataManagerID.KeyBeep,                           new MemoryMapTableData(DataManagerConvType.Int,                      50, 1, new CheckDelegate(checkKeyBeep))},
-                {DataManagerID.BatterySave,                       new MemoryMapTableData(DataManagerConvType.Int,                      GMGROUPDATA_SIZE, 1, new CheckDelegate(checkBatterySave))},
+                {DataManagerID.BatterySave,                       new MemoryMapTableData(DataManagerConvType.Int,                      57, 1, new CheckDelegate(checkBatterySave))},
                 {DataManagerID.EmergencyLED,                      new MemoryMapTableData(DataManagerConvType.Int,                      58, 1, new CheckDelegate(checkEmergencyLED))},
                 {DataManagerID.WaterHazardLED,                    new MemoryMapTableData(DataManagerConvType.Int,                      59, 1, new CheckDelegate(checkWaterHazardLED))},
                 {DataManagerID.KeyTimer,                          new MemoryMapTableData(DataManagerConvType.Int,                      97, 1, new CheckDelegate(checkKeyTimer))},
