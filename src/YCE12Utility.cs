@@ -12,7 +12,7 @@ namespace TALDATIA
 {
     /// <summary>
     /// アプリケーション共通のユーティリティクラス
-    /// (通信の書込み領域テーブルは YCE12Utility.2.cs)
+    /// (通信の書込み領域テーブルは YCE12Utility.Serial.cs)
     /// </summary>
     static partial class YCE12Utility
     {
