@@ -65,7 +65,6 @@ namespace TALDATIA
 		public override void Refresh()
 		{
 			DataManager dataManager = YCE12Utility.GetDataManager();
-			_ = ParentForm;
 			// A negative SelectedDataIndex means a new group is being created rather than an
 			// existing one edited.
 			if (_FormGMSetup.SelectedDataIndex < 0)
@@ -106,10 +105,6 @@ namespace TALDATIA
 		private void updateDisplay()
 		{
 			int count = listBoxGMSetupGMGroupDirectoryEditIndividualData.Items.Count;
-			if (dataGridViewGMSetupGMGroupDirectoryEditMember.CurrentRow != null)
-			{
-				_ = dataGridViewGMSetupGMGroupDirectoryEditMember.CurrentRow.Index;
-			}
 			if (count <= 0)
 			{
 				buttonGMSetupGMGroupDirectoryEditAdd.Enabled = false;
@@ -181,15 +176,13 @@ namespace TALDATIA
 		/// </summary>
 		private void buttonGMSetupGMGroupDirectoryUp_Click(object sender, EventArgs e)
 		{
-			_ = dataGridViewGMSetupGMGroupDirectoryEditMember.CurrentRow;
 			int index = dataGridViewGMSetupGMGroupDirectoryEditMember.CurrentRow.Index;
 			dataGridViewGMSetupGMGroupDirectoryEditMember.Rows[index - 1].Selected = true;
 			dataGridViewGMSetupGMGroupDirectoryEditMember.CurrentCell = dataGridViewGMSetupGMGroupDirectoryEditMember[0, index - 1];
 			setUpDownButtonEnabled();
-			YCE12Utility.GetDataManager();
-			string text = _MemberIDArray[index];
+			string memberID = _MemberIDArray[index];
 			_MemberIDArray[index] = _MemberIDArray[index - 1];
-			_MemberIDArray[index - 1] = text;
+			_MemberIDArray[index - 1] = memberID;
 			updateMemberList();
 			setDeleteButtonEnabled();
 		}
@@ -200,15 +193,14 @@ namespace TALDATIA
 		/// </summary>
 		private void buttonGMSetupGMGroupDirectoryDown_Click(object sender, EventArgs e)
 		{
-			_ = dataGridViewGMSetupGMGroupDirectoryEditMember.CurrentRow;
 			int index = dataGridViewGMSetupGMGroupDirectoryEditMember.CurrentRow.Index;
 			dataGridViewGMSetupGMGroupDirectoryEditMember.Rows[index + 1].Selected = true;
 			dataGridViewGMSetupGMGroupDirectoryEditMember.CurrentCell = dataGridViewGMSetupGMGroupDirectoryEditMember[0, index + 1];
 			setUpDownButtonEnabled();
 			setDeleteButtonEnabled();
-			string text = _MemberIDArray[index];
+			string memberID = _MemberIDArray[index];
 			_MemberIDArray[index] = _MemberIDArray[index + 1];
-			_MemberIDArray[index + 1] = text;
+			_MemberIDArray[index + 1] = memberID;
 			updateMemberList();
 		}
 
@@ -306,15 +298,15 @@ namespace TALDATIA
 		/// </summary>
 		private void setDeleteButtonEnabled()
 		{
-			int num = 0;
+			int namedCount = 0;
 			foreach (DataGridViewRow row in dataGridViewGMSetupGMGroupDirectoryEditMember.Rows)
 			{
 				if (row.Cells[1] != null && row.Cells[1].Value != null)
 				{
-					num++;
+					namedCount++;
 				}
 			}
-			if (num > 0)
+			if (namedCount > 0)
 			{
 				buttonGMSetupGMGroupDirectoryEditDelete.Enabled = true;
 			}
@@ -333,12 +325,12 @@ namespace TALDATIA
 		/// </summary>
 		private void setUpDownButtonEnabled()
 		{
-			int num = 0;
+			int rowIndex = 0;
 			if (dataGridViewGMSetupGMGroupDirectoryEditMember.CurrentRow != null)
 			{
-				num = dataGridViewGMSetupGMGroupDirectoryEditMember.CurrentRow.Index;
+				rowIndex = dataGridViewGMSetupGMGroupDirectoryEditMember.CurrentRow.Index;
 			}
-			if (num == 0)
+			if (rowIndex == 0)
 			{
 				buttonGMSetupGMGroupDirectoryEditUp.Enabled = false;
 			}
@@ -346,7 +338,7 @@ namespace TALDATIA
 			{
 				buttonGMSetupGMGroupDirectoryEditUp.Enabled = true;
 			}
-			if (num == YCE12Utility.MaxGMGroupDirectoryMemberCount - 1)
+			if (rowIndex == YCE12Utility.MaxGMGroupDirectoryMemberCount - 1)
 			{
 				buttonGMSetupGMGroupDirectoryEditDown.Enabled = false;
 			}
@@ -361,12 +353,12 @@ namespace TALDATIA
 			for (int i = 0; i < YCE12Utility.MaxGMGroupDirectoryMemberCount; i++)
 			{
 				DataGridViewCell dataGridViewCell = dataGridViewGMSetupGMGroupDirectoryEditMember[1, i];
-				string text = _MemberIDArray[i];
-				if (text != null)
+				string memberID = _MemberIDArray[i];
+				if (memberID != null)
 				{
 					// An MMSI that no longer matches any contact shows as a blank cell, but the ID
 					// stays in the slot and is still saved.
-					IndividualData individualDataByMMSI = YCE12Utility.GetDataManager().GetIndividualDataByMMSI(text);
+					IndividualData individualDataByMMSI = YCE12Utility.GetDataManager().GetIndividualDataByMMSI(memberID);
 					if (individualDataByMMSI != null)
 					{
 						dataGridViewCell.Value = individualDataByMMSI.IndividualName;
