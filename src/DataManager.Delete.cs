@@ -1095,7 +1095,7 @@ namespace TALDATIA
                 if (kp.Key == channelNumber)
                 {
                     // 255 marks a preset slot as empty.
-                    SetData(kp.Value, (int)255);
+                    SetData(kp.Value, 255);
 
                     // The group and slot numbers are taken from the enum name. For CHG2PresetCH3,
                     // the character after "CHG" gives 2, and the digits after the last "CH" give
@@ -1191,7 +1191,7 @@ internal void DeletePrioritySubChannel(int channelNumber, int channelGroup)
                 if (kp.Key == channelNumber)
                 {
                     // 255 marks the priority or sub channel as unset.
-                    SetData(kp.Value, (int)255);
+                    SetData(kp.Value, 255);
                 }
                 // Values above the deleted channel move down by one. 255 is excluded, so an unset
                 // entry is not turned into a channel number.

@@ -1297,7 +1297,7 @@ namespace TALDATIA
                             // read from the radio, not from the tool's current destination.
                             int regionCode = (int)dataManager.GetData(DataManager.DataManagerID.Region);
 
-                            if ((int)dataManager.StartupMode == (int)YCE12Utility.StartupMode.YCE12)
+                            if (dataManager.StartupMode == YCE12Utility.StartupMode.YCE12)
                             {
                                 // 仕向けのコードチェック
                                 bool isDefined = true;
@@ -1474,7 +1474,7 @@ namespace TALDATIA
                 case YCE12Utility.RESET_MODE.CHSETUP:
                     // CH Setup and Factory have separate masks for each startup mode. Any other
                     // startup mode leaves the mask null, which is rejected below.
-                    if ((int)tempDataManager.StartupMode == (int)YCE12Utility.StartupMode.YCE12)
+                    if (tempDataManager.StartupMode == YCE12Utility.StartupMode.YCE12)
                     {
                         listResetFile = YCE12Resources.ChSetupReset;
                     }
@@ -1490,7 +1490,7 @@ namespace TALDATIA
                     listResetFile = YCE12Resources.ConfigurationReset;
                     break;
                 case YCE12Utility.RESET_MODE.FACTORY:
-                    if ((int)tempDataManager.StartupMode == (int)YCE12Utility.StartupMode.YCE12)
+                    if (tempDataManager.StartupMode == YCE12Utility.StartupMode.YCE12)
                     {
                         listResetFile = YCE12Resources.FactoryReset;
                     }

@@ -244,7 +244,7 @@ namespace TALDATIA
             {
                 if (lastRouteAddress == (index + 1))
                 {
-                    manager.SetData(DataManager.DataManagerID.LastRouteAddress, (int)255);
+                    manager.SetData(DataManager.DataManagerID.LastRouteAddress, 255);
                     break;
                 }
             }

@@ -276,7 +276,7 @@ namespace TALDATIA
             {
                 if (lastWptAddress == removeIndex + 1)
                 {
-                    dataMgr.SetData(DataManager.DataManagerID.LastWPTAddress, (int)255);
+                    dataMgr.SetData(DataManager.DataManagerID.LastWPTAddress, 255);
                     break;
                 }
             }
@@ -303,7 +303,7 @@ namespace TALDATIA
             {
                 if (viaAddress == removeIndex + 1)
                 {
-                    dataMgr.SetData(DataManager.DataManagerID.LastViaAddress, (int)255);
+                    dataMgr.SetData(DataManager.DataManagerID.LastViaAddress, 255);
                 }
             }
 
