@@ -465,7 +465,8 @@ namespace TALDATIA
         private SerialStatus sendSerial(SerialManager.SendCommand serialCommand)
         {
             // A failed send or a reply that is not Success is retried up to RetryCount times. The
-            // last _Status is returned, and it may still be Processing.
+            // last _Status is returned: Timeout after a wait with no reply, and still Processing
+            // only when no send went out.
             int count = 0;
             _Status = SerialStatus.Processing;
 
