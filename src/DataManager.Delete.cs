@@ -784,6 +784,15 @@ namespace TALDATIA
         {
             // This follows the same compaction scheme, then rewrites the EXP enable bits.
             delIndexList.Sort();
+
+            // This is read before any record moves, so it reflects the count of used channels
+            // before the delete; -1 is treated as "no free slot", so every channel counts as used.
+            int lastWithData = GetNewEXPChannelDataIndex();
+            if(lastWithData == -1)
+            {
+                lastWithData = YCE12Utility.MaxEXPChannelsCount;
+            }
+
             //削除データ以降を、ひとつずつ前に詰める
             List<EXPChannelData> delDataList = new List<EXPChannelData>();
             for (int i = 0; i < YCE12Utility.MaxEXPChannelsCount; i++)
@@ -829,12 +838,6 @@ namespace TALDATIA
             }
 
             MemoryMapTableData mmData = _MemoryMapTable[DataManagerID.EXPEnableBit];
-            // -1 is treated as "no free slot", so every channel counts as used.
-            int lastWithData = GetNewEXPChannelDataIndex();
-            if(lastWithData == -1)
-            {
-                lastWithData = YCE12Utility.MaxEXPChannelsCount;
-            }
 
             int delCountNum = delIndexList.Count;                                   //削除するチャンネル数
             // The count of used channels drops by the number deleted. For example, 10 used with 3
@@ -1193,9 +1196,9 @@ internal void DeletePrioritySubChannel(int channelNumber, int channelGroup)
                     // 255 marks the priority or sub channel as unset.
                     SetData(kp.Value, 255);
                 }
-                // Values above the deleted channel move down by one. 255 is excluded, so an unset
-                // entry is not turned into a channel number.
-                if (kp.Key > channelNumber && kp.Key!=255)
+                // Values above the deleted channel move down by one. 255 and 65535 ("none") are
+                // excluded, so an unset entry is not turned into a channel number.
+                if (kp.Key > channelNumber && kp.Key!=255 && kp.Key!=65535)
                 {
                     SetData(kp.Value, kp.Key - 1);
                 }

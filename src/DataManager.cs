@@ -520,6 +520,11 @@ namespace TALDATIA
         /// <returns>GMグループ番号登録データ</returns>
         internal GMGroupData GetGMGroupData(int index)
         {
+            if (index >= YCE12Utility.MaxGMGroupDirectoryCount)
+            {
+                return null;
+            }
+
             GMGroupData item = new GMGroupData();
 
             int nMemPos = getGMGroupDirectoryMemoryPosition(index);
@@ -841,6 +846,11 @@ namespace TALDATIA
         /// <returns>EXPチャンネルデータ</returns>
         internal EXPChannelData GetEXPChannelData(int index)
         {
+            if (index >= YCE12Utility.MaxEXPChannelsCount)
+            {
+                return null;
+            }
+
             EXPChannelData item = new EXPChannelData();
 
             int nMemPos = getEXPChannnelDataMemoryPosition(index);
@@ -950,6 +960,11 @@ namespace TALDATIA
         /// <returns>送信ログDB</returns>
         internal TransmittedLogData GetTransmittedLogData(int index)
         {
+            if (index >= YCE12Utility.MaxTransmittedLogDataCount)
+            {
+                return null;
+            }
+
             TransmittedLogData item = new TransmittedLogData();
             int memPos = getTransmittedLogDataMemoryPosition(index);
 
@@ -1161,6 +1176,11 @@ namespace TALDATIA
         /// <returns>RX遭難ログDB</returns>
         internal RXDistressLogData GetRXDistressLogData(int index)
         {
+            if (index >= YCE12Utility.MaxRXDistressLogDataCount)
+            {
+                return null;
+            }
+
             RXDistressLogData item = new RXDistressLogData();
             int memPos = getRXDistressLogDataMemoryPosition(index);
 

@@ -400,10 +400,13 @@ namespace TALDATIA
                 }
             }
 
+            // Presets hold an EXP channel as 128 + its position. The highest is handed over first,
+            // so the presets that each call moves down are not compared again.
+            list.Sort();
+            list.Reverse();
             foreach (int i in list)
             {
-                // EXP key channels are managed from 0x1001
-                int key = i + 4096 + 1;
+                int key = i + 128 + 1;
                 manager.DeletePresetChannel(key, 4);
             }
 

@@ -45,6 +45,9 @@ namespace TALDATIA
 				return;
 			}
 
+			// A cancel of the screen before this one lets no check of this record pass.
+			this.cancelFlag = false;
+
             // 登録しているグループ名称を取得する
             string grpName1 = (string)dataManager.GetData(DataManager.DataManagerID.CHG1GroupName);
             string grpName2 = (string)dataManager.GetData(DataManager.DataManagerID.CHG2GroupName);
@@ -390,7 +393,8 @@ namespace TALDATIA
 		public bool CheckData( out string errMessage )
 		{
 			// The flag lets exactly one check pass after the user has agreed on the cancel screen
-			// to discard changes, then clears itself so later checks compare data again.
+			// to discard changes, then clears itself so later checks compare data again; Refresh
+			// clears it too when the next record is loaded.
 			if( this.cancelFlag ) {
 				errMessage = null;
 				this.cancelFlag = false;

@@ -679,7 +679,7 @@ namespace TALDATIA
       bool marineExpFlg = false; // 削除データに一致フラグ。
       int deleteMarineExpCount = 0; // 削除データ数。
       // 現在の設定が通常表示でかつグループ1の場合、最終チャンネルの再設置を判定する
-      if (displayMode == 0 && chGroup == 0)
+      if (displayMode == 0 && chGroup == 0 && lastCh < 129)
       {
         foreach (int chIndex in chIndexList)
         {
@@ -699,7 +699,7 @@ namespace TALDATIA
       int marineExpCh = (int)dataManager.GetData(DataManager.DataManagerID.MarineEXPChannel);
       // The same shift-or-reset rule as for LastChannel, applied to the expansion channel. It
       // depends only on the channel group, not on the display mode.
-      if(chGroup == 0)
+      if(chGroup == 0 && marineExpCh < 129)
       {
         foreach (int chIndex in chIndexList)
         {
@@ -717,7 +717,10 @@ namespace TALDATIA
       
 
       // Preset and priority-sub references are removed by 1-based channel number before the
-      // channel rows themselves are deleted.
+      // channel rows themselves are deleted, the highest first, so the references that each call
+      // moves down are not compared again.
+      chIndexList.Sort();
+      chIndexList.Reverse();
       foreach (int chIndex in chIndexList)
       {
         dataManager.DeletePresetChannel(chIndex + 1, 1);

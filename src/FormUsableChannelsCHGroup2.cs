@@ -697,9 +697,10 @@ namespace TALDATIA
             bool lastChannelIsDistress = false;
             int lastChannelDecreaseParameter = 0;
 
-            // LastChannel is only shifted when the display mode is 0 and UICChannelGroup is 1. In
-            // any other mode the stored value is written back unchanged further down.
-            if ((channelDisplayMode == 0) && (uicChannelGroup == 1))
+            // LastChannel is only shifted when the display mode is 0, UICChannelGroup is 1 and it
+            // is a group channel (below 129). Otherwise the stored value is written back unchanged
+            // further down.
+            if ((channelDisplayMode == 0) && (uicChannelGroup == 1) && (lastChannel < 129))
             {
                 // The count depends on the order of the list. A deleted match ends the loop, so
                 // lower indexes that come after it in the list are never counted, but the distress
@@ -731,7 +732,7 @@ namespace TALDATIA
 
             // MarineEXPChannel follows the same rule as LastChannel, but it depends only on
             // UICChannelGroup and not on the display mode.
-            if (uicChannelGroup == 1)
+            if ((uicChannelGroup == 1) && (marineExpLastChannel < 129))
             {
                 foreach (var channelNo in intChannelNoList)
                 {
@@ -748,7 +749,10 @@ namespace TALDATIA
             }
 
             // Presets and priority sub-channels take one-based channel numbers, hence index + 1.
-            // They are removed before the channel data itself is deleted.
+            // They are removed before the channel data itself is deleted, the highest first, so
+            // the references that each call moves down are not compared again.
+            intChannelNoList.Sort();
+            intChannelNoList.Reverse();
             foreach (var index in intChannelNoList)
             {
                 dataManager.DeletePresetChannel(index + 1, 2);

@@ -284,9 +284,9 @@ namespace TALDATIA
 			bool isMarineExpCh = false;
 			bool marineExpChIsRG = false;
 			int decMarineExpCh = 0;
-			// LastChannel values above 168 refer to RG channels: the remainder is the 1-based RG
-			// position, e.g. 171 % 168 = 3, which is the row with Index 2.
-			if(lastCh > 168)
+			// LastChannel values from 169 to 168 + MaxRGChannelsCount refer to RG channels: the
+			// remainder is the 1-based RG position, e.g. 171 % 168 = 3, which is the row with Index 2.
+			if(lastCh > 168 && lastCh <= 168 + YCE12Utility.MaxRGChannelsCount)
 			{
 				lastChIsRG = true;
 				lastCh = lastCh % 168;
@@ -308,9 +308,9 @@ namespace TALDATIA
 			}
 
 			int marineExpCh = (int)manager.GetData(DataManager.DataManagerID.MarineEXPChannel);
-			// Uses the same mapping as LastChannel: values above 168 are RG channels, and their
+			// Uses the same mapping as LastChannel: the same range holds the RG channels, and their
 			// 1-based position is adjusted for the deleted rows below them.
-			if(marineExpCh > 168)
+			if(marineExpCh > 168 && marineExpCh <= 168 + YCE12Utility.MaxRGChannelsCount)
 			{
 				marineExpChIsRG = true;
 				marineExpCh = marineExpCh % 168;
@@ -329,6 +329,10 @@ namespace TALDATIA
 			}
 
 
+			// The highest is handed over first, so the presets that each call moves down are not
+			// compared again.
+			toDeleteID.Sort();
+			toDeleteID.Reverse();
 			foreach(int id in toDeleteID)
 			{
 				// The preset entry for RG Index id uses channel number 169 + id. For example,
@@ -449,8 +453,7 @@ namespace TALDATIA
 		}
 
 		/// <summary>
-		/// This handler updates only the EDIT button. The DELETE button keeps the state it was
-		/// given at the last Refresh.
+		/// EDIT and DELETE follow the selection, as Refresh sets them.
 		/// </summary>
 		private void dataGridViewRGChannels_SelectionChanged(object sender, EventArgs e)
 		{
@@ -458,6 +461,11 @@ namespace TALDATIA
 				this.buttonRGChannelsEDIT.Enabled = true;
 			else
 				this.buttonRGChannelsEDIT.Enabled = false;
+
+			if(this.dataGridViewRGChannels.SelectedRows.Count >= 1)
+				this.buttonRGChannelsDELETE.Enabled = true;
+			else
+				this.buttonRGChannelsDELETE.Enabled = false;
 		}
 
 		private void dataGridViewRGChannels_CellValueChanged(object sender, DataGridViewCellEventArgs e)
@@ -701,6 +709,7 @@ namespace TALDATIA
 			this.textBoxRGChannelsNumber.TabIndex = 18;
 			this.textBoxRGChannelsNumber.TabStop = false;
 			this.textBoxRGChannelsNumber.TextAlign = HorizontalAlignment.Center;
+			this.textBoxRGChannelsNumber.Enter += new EventHandler(this.textBoxRGChannelsNumber_Enter);
 			// 
 			// FormUsableChannelsRGCHGroup
 			// 

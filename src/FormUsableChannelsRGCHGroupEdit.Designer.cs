@@ -221,6 +221,7 @@ namespace TALDATIA
             this.frequencyTextBoxRGChannelsEditTXFrequency.Name = "frequencyTextBoxRGChannelsEditTXFrequency";
             this.frequencyTextBoxRGChannelsEditTXFrequency.Size = new System.Drawing.Size(79, 21);
             this.frequencyTextBoxRGChannelsEditTXFrequency.TabIndex = 8;
+            this.frequencyTextBoxRGChannelsEditTXFrequency.Enter += new System.EventHandler(this.frequencyTextBoxRGChannelsEditTXFrequency_Enter);
             // 
             // frequencyTextBoxRGChannelsEditRXFrequency
             // 
@@ -230,6 +231,7 @@ namespace TALDATIA
             this.frequencyTextBoxRGChannelsEditRXFrequency.Name = "frequencyTextBoxRGChannelsEditRXFrequency";
             this.frequencyTextBoxRGChannelsEditRXFrequency.Size = new System.Drawing.Size(79, 21);
             this.frequencyTextBoxRGChannelsEditRXFrequency.TabIndex = 7;
+            this.frequencyTextBoxRGChannelsEditRXFrequency.Enter += new System.EventHandler(this.frequencyTextBoxRGChannelsEditRXFrequency_Enter);
             // 
             // chDispTextBoxRGChannelsCHDisp3
             // 

@@ -245,6 +245,8 @@ namespace TALDATIA
 
             _CreateForm.Clear();
             _DispForm = null;
+            // A new EXP channel that was not saved belongs to the data that is replaced.
+            EXPChannelsNewNode = false;
 
             DataManager dataManager = YCE12Utility.GetDataManager();
 

@@ -1,3 +1,4 @@
+using System.Collections;
 using System.Collections.Generic;
 using System.Resources;
 using Xunit;
@@ -93,6 +94,32 @@ namespace TALDATIA.Tests
 			Assert.Equal(2, manager.GetNewIndividualDataIndex());
 			uint errCode;
 			Assert.True(manager.CheckMemory(out errCode), errCode.ToString("X8"));
+		}
+
+		[Fact]
+		public void DeletesFromFullListsLeaveNoMadeUpEntryAndNoneStaysNone()
+		{
+			byte[] image = SetupPageTests.LogImage();
+			for (int i = 1; i < 30; i++) System.Array.Copy(image, 24320, image, 24320 + 48 * i, 48);
+			for (int i = 1; i < 40; i++) System.Array.Copy(image, 30720, image, 30720 + 48 * i, 48);
+			DataManager manager = Load(image);
+			for (int i = 0; i < YCE12Utility.MaxGMGroupDirectoryCount; i++)
+			{
+				GMGroupData group = manager.GetNewGMGroupData();
+				group.GMID = "01234567" + i;
+				manager.SetGMGroupDataWithSort(group);
+			}
+			manager.DeleteTransmittedLogData(new List<int> { 0 });
+			manager.DeleteRXDistressLogData(new List<int> { 0 });
+			manager.DeleteGMGroupData(new List<int> { 0 });
+			Assert.Equal(29, ((ICollection)manager.GetData(DataManager.DataManagerID.TransmittedLogs)).Count);
+			Assert.Equal(39, ((ICollection)manager.GetData(DataManager.DataManagerID.RXDistressLogs)).Count);
+			Assert.Equal("012345671", manager.GetGMGroupData(0).GMID);
+			Assert.Null(manager.GetGMGroupData(9));
+
+			manager.SetData(DataManager.DataManagerID.CHG1PriorityCH, 65535);
+			manager.DeletePrioritySubChannel(1, 1);
+			Assert.Equal(65535, manager.GetData(DataManager.DataManagerID.CHG1PriorityCH));
 		}
 	}
 }

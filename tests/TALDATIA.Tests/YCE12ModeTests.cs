@@ -165,6 +165,19 @@ namespace TALDATIA.Tests
 				yield return null;
 				Assert.Equal(third, dm.GetChannelData(g, 2).CHDisp);
 				Assert.Equal(new object[] { 3, 255, 255 }, new[] { dm.GetData(preset), dm.GetData(tenth), dm.GetData(last) });
+				// Rows 6 and 3 at once: the preset on the kept channel 7 moves to 5, the one on the
+				// deleted 6 is cleared, and a last channel that is an RG channel stays.
+				dm.SetData(preset, 7);
+				dm.SetData(tenth, 6);
+				dm.SetData(ID.UICChannelGroup, g - 1);
+				dm.SetData(ID.LastChannel, 170);
+				grid.ClearSelection();
+				grid.Rows[5].Selected = true;
+				grid.Rows[2].Selected = true;
+				Driver.Answer(Driver.Click("Yes"));
+				Driver.Find<Button>(list, "buttonUsableChannelGroup" + g + "Delete").PerformClick();
+				yield return null;
+				Assert.Equal(new object[] { 5, 255, 170 }, new[] { dm.GetData(preset), dm.GetData(tenth), dm.GetData(ID.LastChannel) });
 			}
 		}
 
@@ -196,9 +209,21 @@ namespace TALDATIA.Tests
 			grid.Rows[0].Cells["columnUsableChannelsWXCHGroupChannelName"].Value = "WEATHER";
 			Assert.Equal(new object[] { !enable, "WEATHER" }, new object[] { dm.GetWeatherChannelData(0).Enable == 1, dm.GetWeatherChannelData(0).DealerName });
 
+			// An RG channel before the first visit: selecting it enables DELETE.
+			yce12::TALDATIA.RGChannelData rg = dm.GetNewRGChannelData();
+			rg.CH1 = 'R';
+			rg.CH2 = '0';
+			rg.FrequencyRX = rg.FrequencyTX = "157000";
+			rg.ChannelName = rg.ChannelNameUser = "RGFIRST";
+			rg.Enable = true;
+			dm.SetRGChannelData(rg);
 			Page<Form>(Res.Menu04_03_04);
 			yield return null;
 			Form list = Shown();
+			DataGridView rgGrid = Driver.Find<DataGridView>(list, "dataGridViewRGChannels");
+			rgGrid.ClearSelection();
+			rgGrid.Rows[0].Selected = true;
+			Assert.True(Driver.Find<Button>(list, "buttonRGChannelsDELETE").Enabled);
 			int count = ((System.Collections.Generic.List<yce12::TALDATIA.RGChannelData>)dm.GetData(ID.ListRGChannels)).Count;
 			Driver.Find<Button>(list, "buttonRGChannelsNEW").PerformClick();
 			yield return null;
@@ -212,9 +237,8 @@ namespace TALDATIA.Tests
 			yield return null;
 			Assert.Same(list, Shown());
 			Assert.Equal(count + 1, ((System.Collections.Generic.List<yce12::TALDATIA.RGChannelData>)dm.GetData(ID.ListRGChannels)).Count);
-			yce12::TALDATIA.RGChannelData rg = dm.GetRGChannelData(count);
+			rg = dm.GetRGChannelData(count);
 			Assert.Equal(new object[] { 'R', '1', "157000", "RGNEW", true }, new object[] { rg.CH1, rg.CH2, rg.FrequencyRX, rg.ChannelName, rg.ChGroup1Enable });
-			DataGridView rgGrid = Driver.Find<DataGridView>(list, "dataGridViewRGChannels");
 			rgGrid.ClearSelection();
 			rgGrid.Rows[count].Selected = true;
 			Driver.Find<Button>(list, "buttonRGChannelsEDIT").PerformClick();
@@ -225,6 +249,17 @@ namespace TALDATIA.Tests
 			Driver.Find<Button>(edit, "buttonRGChannelsEditSave").PerformClick();
 			yield return null;
 			Assert.Equal("RGEDIT", dm.GetRGChannelData(count).ChannelName);
+
+			// Deleting the first leaves a last channel that is an EXP channel as it was.
+			dm.SetData(ID.LastChannel, 4098);
+			Page<Form>(Res.Menu04_03_04);
+			yield return null;
+			rgGrid.ClearSelection();
+			rgGrid.Rows[0].Selected = true;
+			Driver.Answer(Driver.Click("Yes"), Driver.Click("OK"));
+			Driver.Find<Button>(list, "buttonRGChannelsDELETE").PerformClick();
+			yield return null;
+			Assert.Equal(new object[] { "RGEDIT", 4098 }, new[] { dm.GetRGChannelData(0).ChannelName, dm.GetData(ID.LastChannel) });
 		}
 
 		[Fact]
@@ -266,6 +301,51 @@ namespace TALDATIA.Tests
 			yield return null;
 			exp = dm.GetEXPChannelData(count);
 			Assert.Equal(new object[] { "EXPEDIT", 1 }, new object[] { exp.ChannelName, (int)exp.LowPowerOnly });
+
+			// A cancelled NEW lets no later edit go unasked.
+			Page<Form>(Res.Menu05);
+			yield return null;
+			Driver.Find<Button>(Shown(), "buttonEXPChannelsNEW").PerformClick();
+			yield return null;
+			Driver.Find<TextBox>(Shown(), "chNameTextBoxEXPChannelEditCHName").Text = "DROPPED";
+			Driver.Answer(Driver.Click("Yes"));
+			Driver.Find<Button>(Shown(), "buttonEXPChannelsEditCancel").PerformClick();
+			yield return null;
+			tree.SelectedNode = tree.Nodes[Res.Menu05].Nodes[count];
+			yield return null;
+			edit = Shown();
+			Driver.Find<TextBox>(edit, "chNameTextBoxEXPChannelEditCHName").Text = "UNSAVED";
+			Driver.Answer(Driver.Click("No"));
+			tree.SelectedNode = tree.Nodes[Res.Menu05];
+			yield return null;
+			Assert.Same(edit, Shown());
+			Driver.Find<TextBox>(edit, "chNameTextBoxEXPChannelEditCHName").Text = "EXPEDIT";
+
+			// A second channel, and presets on both: deleting the first clears its preset, moves the
+			// other's down, and leaves one enable bit less.
+			exp.Index = count + 1;
+			dm.SetEXPChannelData(exp);
+			dm.SetData(ID.CHG1PresetCH1, 129 + count);
+			dm.SetData(ID.CHG1PresetCH2, 130 + count);
+			Page<Form>(Res.Menu05);
+			yield return null;
+			list = Shown();
+			DataGridView grid = Driver.Find<DataGridView>(list, "dataGridViewEXPChannels");
+			grid.ClearSelection();
+			grid.Rows[count].Selected = true;
+			Driver.Answer(Driver.Click("Yes"), Driver.Click("OK"));
+			Driver.Find<Button>(list, "buttonEXPChannelsDELETE").PerformClick();
+			yield return null;
+			Assert.Equal(new object[] { 255, 129 + count }, new[] { dm.GetData(ID.CHG1PresetCH1), dm.GetData(ID.CHG1PresetCH2) });
+			Assert.Equal(count + 1, Enumerable.Range(0, Util.MaxEXPChannelsCount).Count(i => (dm.BinaryData[388 + i / 8] & (0x80 >> (i % 8))) != 0));
+
+			// An unsaved NEW's node goes with the data that File ▸ New replaces.
+			Driver.Find<Button>(list, "buttonEXPChannelsNEW").PerformClick();
+			yield return null;
+			Driver.Menu<Main>("toolStripMenuItemNew");
+			yield return null;
+			tree = Driver.Field<TreeView>(Driver.Open<Main>(), "treeViewStart");
+			Assert.Empty(tree.Nodes[Res.Menu05].Nodes);
 		}
 
 		[Fact]
