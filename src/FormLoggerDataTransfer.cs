@@ -446,12 +446,13 @@ namespace TALDATIA
         private SerialStatus wait()
         {
             // シリアル受信待ち
-            if (!_waitEvent.WaitOne(YCE12Utility.Timeout, false) && _Status == SerialStatus.Processing)
+            if (!_waitEvent.WaitOne(YCE12Utility.Timeout, false)
+                && (_Status == SerialStatus.Processing || _Status == SerialStatus.Reading))
             {
                 _Status = SerialStatus.Timeout;
             }
-            // A wait that ends with no reply sets _Status to Timeout, and cancellation is checked
-            // only after the wait has ended.
+            // A wait that ends with no reply, before the first chunk or after one, sets _Status to
+            // Timeout, and cancellation is checked only after the wait has ended.
             if (backgroundWorkerLoggerDataTransfer.CancellationPending)
             {
                 return SerialStatus.Cancel;

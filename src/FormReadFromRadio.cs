@@ -504,10 +504,16 @@ namespace TALDATIA
 						break;
 				}
 
+				// A read that failed has put its own error in e.Result, and that error stands.
+				if (e.Result != null)
+				{
+					return;
+				}
+
 				//メモリにデータが分割して入力されたか調べる
 				uint offset;
-				// This check runs on this form's _dataManager after every read mode. The offset it
-				// returns is shown in the message.
+				// This check runs on this form's _dataManager after every read mode that
+				// succeeded. The offset it returns is shown in the message.
 				if (!this._dataManager.CheckMemory(out offset))
 				{
 					e.Result = string.Format(YCE12Resources.Dialog00_11, offset);

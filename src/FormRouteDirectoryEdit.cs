@@ -243,6 +243,11 @@ namespace TALDATIA
             setSaveButtonEnabled();
         }
 
+        private void dataGridViewRouteDirectoryEditMember_CurrentCellChanged(object sender, EventArgs e)
+        {
+            dataGridViewRouteDirectoryEditMember_CellClick(sender, null);
+        }
+
         private void buttonRouteDirectoryEditUp_Click(object sender, EventArgs e)
         {
             DataGridViewRow row = dataGridViewRouteDirectoryEditMember.CurrentRow;
@@ -843,6 +848,7 @@ namespace TALDATIA
             this.dataGridViewRouteDirectoryEditMember.Size = new Size(235, 349);
             this.dataGridViewRouteDirectoryEditMember.TabIndex = 11;
             this.dataGridViewRouteDirectoryEditMember.CellClick += new DataGridViewCellEventHandler(this.dataGridViewRouteDirectoryEditMember_CellClick);
+            this.dataGridViewRouteDirectoryEditMember.CurrentCellChanged += new EventHandler(this.dataGridViewRouteDirectoryEditMember_CurrentCellChanged);
             this.dataGridViewRouteDirectoryEditMember.Enter += new EventHandler(this.dataGridViewRouteDirectoryEditMember_Enter);
             //
             // listBoxRouteDirectoryEditWPT

@@ -1230,8 +1230,8 @@ namespace TALDATIA
 
             #region WX CH Group
 
-            // WX channels print only when the list is non-empty. Rows are numbered from 01 by
-            // position in the list, not by address.
+            // WX channels print only when the list is non-empty. Rows are numbered by each
+            // channel's address, as the WX page shows them.
             List<WeatherChannelData> weatherChannel = (List<WeatherChannelData>)dataManager.GetData(DataManager.DataManagerID.WeatherChannel);
             if (weatherChannel.Count > 0)
             {
@@ -1255,7 +1255,7 @@ namespace TALDATIA
                         channelName = weatherChannel[i].UserName;
                     }
 
-                    dataStringBuilder.Append(String.Format("{0,-9}{1,-15}{2,-19}{3,-8}", (i + 1).ToString("D2"),
+                    dataStringBuilder.Append(String.Format("{0,-9}{1,-15}{2,-19}{3,-8}", weatherChannel[i].Address.ToString("D2"),
                         getFrequencyString(weatherChannel[i].Frequency), channelName, memory));
                     dataStringBuilder.Append(Environment.NewLine);
                 }

@@ -264,6 +264,11 @@ namespace TALDATIA.Tests
 			FormRouteDirectoryEdit route = page<FormRouteDirectoryEdit>();
 			Driver.Field<TextBox>(route, "routeNameTextBoxRouteDirectoryEditRouteName").Text = "HOME";
 			click(route, "buttonRouteDirectoryEditAdd");
+			click(route, "buttonRouteDirectoryEditAdd");
+			// The arrow keys move the current row, as this does: on the first row ▲ is disabled.
+			DataGridView members = Driver.Field<DataGridView>(route, "dataGridViewRouteDirectoryEditMember");
+			members.CurrentCell = members[0, 0];
+			Assert.False(Driver.Field<Button>(route, "buttonRouteDirectoryEditUp").Enabled);
 			click(route, "buttonRouteDirectoryEditSave");
 			Assert.Equal("HOME", Data.GetRouteData(0).RouteName);
 			Assert.Equal(waypoint.Number, Data.GetRouteData(0).MemberNumberArray[0]);

@@ -119,13 +119,13 @@ namespace TALDATIA.Tests
 		{
 			YCE12Utility.Timeout = 200;
 			Radio.ChoosePort();
-			// The error message comes first, then the full read's dialog; the script waits for both,
-			// or it would end between them.
-			bool cancelled = false;
-			Driver.Answer(Driver.Click("OK"), form => { cancelled = true; Driver.Click("Cancel")(form); });
+			// The error message comes first, then the full read's dialog, whose Start fails with the
+			// same error; the script waits for both, or it would end between them.
+			Driver.Answer(Driver.Click("OK"), Driver.Click("Start"), After(Driver.Click("OK")));
 			Driver.Menu<MainFrame>("toolStripMenuItemReadFromRadio");
-			foreach (object step in Until(() => cancelled)) yield return step;
-			Assert.Equal(new[] { string.Format(YCE12Resources.Dialog00_04, "ReadMemory") }, Driver.Messages);
+			foreach (object step in Until(() => Driver.Messages.Count == 2)) yield return step;
+			string error = string.Format(YCE12Resources.Dialog00_04, "ReadMemory");
+			Assert.Equal(new[] { error, error }, Driver.Messages);
 		}
 
 		[Fact]
@@ -338,7 +338,8 @@ namespace TALDATIA.Tests
 			}
 		}
 
-		public static IEnumerable GPSLogNoRadioScript()
+		/// <summary>File ▸ Open, the port, then GPS Log Data ▸ Transfer to track.nmea, with a 200 ms wait for each reply.</summary>
+		private static IEnumerable transferWithShortWaits()
 		{
 			YCE12Utility.Timeout = 200;
 			foreach (object step in OpenAndChoosePort()) yield return step;
@@ -346,11 +347,80 @@ namespace TALDATIA.Tests
 			Driver.Answer(Driver.Click("Yes"), Driver.File(Path.Combine(Radio.Folder, "track.nmea")), After(Driver.Click("OK")));
 			Driver.Find<Button>(page, "buttonGPSLogDataLoggerDataTransfer").PerformClick();
 			yield return null;
+		}
+
+		public static IEnumerable GPSLogNoRadioScript()
+		{
+			foreach (object step in transferWithShortWaits()) yield return step;
 			Driver.Answer(Driver.Click("Yes"), Driver.Click("OK"));
-			Driver.Find<Button>(page, "buttonGPSLogDataLoggerDataErase").PerformClick();
+			Driver.Find<Button>(Page<FormGPSLogData>(YCE12Resources.Menu03), "buttonGPSLogDataLoggerDataErase").PerformClick();
 			foreach (object step in Until(() => Driver.Messages.Count == 4)) yield return step;
 			string timeout = string.Format(YCE12Resources.Dialog00_12, SerialManager.SendCommand.Sync);
 			Assert.Equal(new[] { timeout, timeout }, new[] { Driver.Messages[1], Driver.Messages[3] });
+		}
+
+		[Fact]
+		public void GPSLogTransferTimesOutWhenTheRadioStopsMidway()
+		{
+			UserProgramTests.DatFile(Dat, RadioImage());
+			using (new Radio(null))
+			{
+				new System.Threading.Thread(cutMidway) { IsBackground = true }.Start();
+				Driver.Run("TALDATIA.exe", GPSLogCutScript);
+			}
+		}
+
+		public static IEnumerable GPSLogCutScript()
+		{
+			foreach (object step in transferWithShortWaits()) yield return step;
+			Assert.Equal(string.Format(YCE12Resources.Dialog00_12, SerialManager.SendCommand.ReadLog), Driver.Messages.Last());
+		}
+
+		/// <summary>
+		/// The radio's end of a pair with no stand-in, as a radio whose cable is pulled during the
+		/// download: it answers the Syncs, the status checks and the logger's status (one sector),
+		/// then sends the read's header and first packet only.
+		/// </summary>
+		private static void cutMidway()
+		{
+			string end = Path.Combine(Radio.Folder, "RADIO");
+			try
+			{
+				using (Stream input = new FileStream(end, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
+				using (Stream output = new FileStream(end, FileMode.Open, FileAccess.Write, FileShare.ReadWrite, 1))
+				{
+					for (int b = input.ReadByte(); b >= 0; b = input.ReadByte())
+					{
+						string reply = null;
+						if (b == 'S' || b == '?')
+						{
+							reply = b == 'S' ? "S\0\0\0" : "?\0\0\u0001\0";
+						}
+						else if (b == '$')
+						{
+							string line = "";
+							for (int c = input.ReadByte(); c != '\n'; c = input.ReadByte()) line += (char)c;
+							reply = line.StartsWith("PMTK183")
+								? sentence("PMTKLOG,1,0,0,0,0,0,0,0,1,4096") + sentence("PMTK001,183,3")
+								: sentence("PMTKLOX,0,32") + sentence("PMTKLOX,1,0" + string.Concat(Enumerable.Repeat(",FFFFFFFF", 32)));
+						}
+						if (reply != null)
+						{
+							byte[] bytes = System.Text.Encoding.ASCII.GetBytes(reply);
+							output.Write(bytes, 0, bytes.Length);
+						}
+					}
+				}
+			}
+			catch (IOException)
+			{
+				// The pair is gone: the test has ended.
+			}
+		}
+
+		private static string sentence(string body)
+		{
+			return "$" + body + "*" + body.Aggregate(0, (check, c) => check ^ c).ToString("X2") + "\r\n";
 		}
 
 		[Theory]

@@ -283,13 +283,18 @@ namespace TALDATIA.Tests
 		[Fact]
 		public void PrintToFileWritesThePrintText()
 		{
-			DatFile("open.dat", DataManagerTests.DefaultImage("USA"));
+			// WX01 off: the WX rows keep the numbers that the WX page shows.
+			DataManager image = DataManagerTests.Load(DataManagerTests.DefaultImage("USA"));
+			WeatherChannelData wx01 = image.GetWeatherChannelData(0);
+			wx01.Enable = 0;
+			image.SetWeatherChannelData(wx01);
+			DatFile("open.dat", image.BinaryData);
 			File.Delete(Path.Combine(Dir, "print.txt"));
 			Driver.Run("TALDATIA.exe", PrintToFileWritesThePrintTextScript);
 			string printed = File.ReadAllText(Path.Combine(Dir, "print.txt"));
 			Assert.StartsWith("##### DSC Setup #####", printed);
 			Assert.Contains("##### Configuration #####", printed);
-			Assert.Contains("01       162.550 ", printed);
+			Assert.Contains("02       162.400 ", printed);
 		}
 
 		public static IEnumerable PrintToFileWritesThePrintTextScript()
