@@ -22,6 +22,7 @@ namespace TALDATIA.Tests
 		private static readonly Queue<Action<Form>> answers = new Queue<Action<Form>>();
 		private static IEnumerator steps;
 		private static bool busy;
+		private static bool answered;
 		private static bool closing;
 		private static string error;
 
@@ -68,6 +69,7 @@ namespace TALDATIA.Tests
 				string text = top.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(top) as string;
 				if (text != null) Messages.Add(text);
 				List<Button> buttons = Buttons(top).ToList();
+				answered = true;
 				if (answers.Count > 0) answers.Dequeue()(top);
 				else if (closing)
 				{
@@ -85,6 +87,14 @@ namespace TALDATIA.Tests
 		private static void step(object sender, EventArgs e)
 		{
 			if (busy || modal() != null) return;
+			if (answered)
+			{
+				// A dialog answered in this same pass of the timers still runs its own loop until
+				// its next message. A step run now would run inside that loop, and when the last
+				// step closes the main window there, Mono never ends the program's main loop.
+				answered = false;
+				return;
+			}
 			busy = true;
 			try
 			{
