@@ -1241,7 +1241,7 @@ namespace TALDATIA
             if (val is int)
             {
                 int intVal = (int)val;
-                if (YCE12Utility.WeatherAlert.ContainsKey(intVal))
+                if (YCE12Utility.MultiWatch.ContainsKey(intVal))
                 {
                     return true;
                 }

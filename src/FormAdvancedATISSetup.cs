@@ -19,6 +19,8 @@ namespace TALDATIA
 
         /// <summary>ATISコード保持用プロパティ</summary>
         private string beforeATISCode = string.Empty;
+        /// <summary>読み込み時の登録解除数の保持用</summary>
+        private int beforeATISCodeUnregistrationCount;
 
         /// <summary>
         /// コンストラクタです。
@@ -358,6 +360,7 @@ namespace TALDATIA
             // リモコンの登録解除数をカウントアップ(読み込み時のリモコンなので)
             //　解除できるリモコン数
             int unregistrationCount = (int)dManager.GetData(DataManager.DataManagerID.ATISCodeUnregistrationCount);
+            beforeATISCodeUnregistrationCount = unregistrationCount;
             //　カウントされているリモコン数
             int registrationCount = (int)dManager.GetData(DataManager.DataManagerID.ATISCodeRegistrationCount);
 
@@ -423,13 +426,8 @@ namespace TALDATIA
                 // ATISデータを元に戻す
                 dManager.SetData(DataManager.DataManagerID.ATISCode, beforeATISCode);
 
-                //　戻した数だけ解除可能数を戻す
-                int unregistrationCount = (int)dManager.GetData(DataManager.DataManagerID.ATISCodeUnregistrationCount);
-                if (unregistrationCount > 0)
-                {
-                    unregistrationCount--;
-                }
-                dManager.SetData(DataManager.DataManagerID.ATISCodeUnregistrationCount, unregistrationCount);
+                //　解除可能数を読み込み時の値に戻す
+                dManager.SetData(DataManager.DataManagerID.ATISCodeUnregistrationCount, beforeATISCodeUnregistrationCount);
             }
 
             // モードを退避所から戻す

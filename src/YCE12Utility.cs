@@ -368,7 +368,7 @@ namespace TALDATIA
         {
             {0, "0.5 sec"}, {1, "1 sec"}, {2, "1.5 sec"}, {3, "2 sec"}, {4, "3 sec"}
         };
-        /// <summary>気象警報(マルチワッチの値もこのキーで検査される)</summary>
+        /// <summary>気象警報</summary>
         internal static readonly Dictionary<int, string> WeatherAlert = new Dictionary<int, string>()
         {
             {0, "Off"}, {1, "On"}

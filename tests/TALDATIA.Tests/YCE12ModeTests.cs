@@ -472,17 +472,23 @@ namespace TALDATIA.Tests
 			Assert.True(Driver.Open<Main>().Enabled);
 		}
 
-		[Fact]
-		public void AdvancedATISCodeClearEmptiesTheRadiosCode()
+		[Theory]
+		[InlineData(false)]
+		[InlineData(true)]
+		public void AdvancedATISCodeClearEmptiesTheRadiosCode(bool writeFails)
 		{
+			Environment.SetEnvironmentVariable("YCE12_TEST_CASE", writeFails ? "1" : "0");
 			DM image = new DM(Util.StartupMode.YCE12);
 			image.SetMemory(0, DefaultImage());
 			image.SetData(ID.ATISEnable, 1);
 			image.SetData(ID.ATISCode, "9211234567");
 			image.SetData(ID.ATISCodeRegistrationCount, 2);
+			// A failed write puts back the count as read, here one that the read did not raise.
+			image.SetData(ID.ATISCodeUnregistrationCount, writeFails ? 2 : 0);
 			using (new Radio(image.BinaryData))
 			{
 				Driver.Run("YCE12.exe", ATISCodeClearScript);
+				if (writeFails) return;
 				DM radio = new DM(Util.StartupMode.YCE12);
 				radio.SetMemory(0, Radio.Memory());
 				Assert.Equal(new object[] { "", 2, 1 }, new[] { radio.GetData(ID.ATISCode), radio.GetData(ID.ATISCodeRegistrationCount), radio.GetData(ID.ATISCodeUnregistrationCount) });
@@ -501,11 +507,12 @@ namespace TALDATIA.Tests
 			Util.GetDataManager().SetData(ID.ATISEnable, 1);
 			Form page = Page<Form>(Res.Menu04_02);
 			yield return null;
-			Driver.Answer(Driver.Click("Yes"), After(Driver.Click("OK")));
+			// Case 1: the memory file becomes a folder, so the stand-in, which has loaded it, stops at the first write.
+			Driver.Answer(form => { if (Case == 1) { File.Delete(Radio.MemoryFile); Directory.CreateDirectory(Radio.MemoryFile); Util.Timeout = 200; } Driver.Click("Yes")(form); }, After(Driver.Click("OK")));
 			Driver.Find<Button>(page, "buttonAdvancedSetupATISSetupATISCodeClear").PerformClick();
 			foreach (object step in RadioTests.Until(() => Driver.Messages.Count == 3)) yield return step;
-			Assert.Equal(Res.Dialog00_01, Driver.Messages[2]);
-			Assert.Equal("", Data("ATISCode"));
+			Assert.Equal(Case == 0, Res.Dialog00_01 == Driver.Messages[2]);
+			Assert.Equal(new object[] { Case == 0 ? "" : "9211234567", Case == 0 ? 1 : 2 }, new[] { Data("ATISCode"), Data("ATISCodeUnregistrationCount") });
 			Assert.True(Driver.Open<Main>().Enabled);
 		}
 	}
